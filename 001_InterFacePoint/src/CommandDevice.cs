@@ -10,22 +10,22 @@ namespace InterFacePoint
         public AtributeParam[] atributes;
         int countIsHavePass;
         public delegate void DelegateForRetCount(int count);
-        public event DelegateForRetCount GettedCountParams;
+        public event InterFacePoint.DelegateForRetCount GettedCountParams;
         public delegate void DelegateForRetAtribute(int numberparam,AtributeParam atribute);
-        public event DelegateForRetAtribute GettedAtribute;
+        public event InterFacePoint.DelegateForRetAtribute GettedAtribute;
         public delegate void DelegateForRetParam(int numberparam,byte[] dataParam);
-        public event DelegateForRetParam GettedParam;
+        public event InterFacePoint.DelegateForRetParam GettedParam;
         public delegate void DelegateForRetIsHavePassword(byte numberLavel,bool isHave);
-        public event DelegateForRetIsHavePassword GettedIsHavePassword;
+        public event InterFacePoint.DelegateForRetIsHavePassword GettedIsHavePassword;
         public delegate void DelegateForRetTimerToLock(byte time);
-        public event DelegateForRetTimerToLock GettedTimeToLockAccess;
+        public event InterFacePoint.DelegateForRetTimerToLock GettedTimeToLockAccess;
         public delegate void DelegateForRetID(byte[] timeToLockAccess);
-        public event DelegateForRetID GettedIDDevice;
+        public event InterFacePoint.DelegateForRetID GettedIDDevice;
         public delegate void DelegateForRetCounter(byte numbercounter, int data);
-        public event DelegateForRetCounter GettedCounter;
+        public event InterFacePoint.DelegateForRetCounter GettedCounter;
         public event EventHandler OnEndInit;
         public delegate void DelegateForRetIsHaveDeviceInRange(CommandDevice source, bool isHaveDeviceInRange, object soData);
-        public event DelegateForRetIsHaveDeviceInRange GettedIsHaveDeviceInRange;
+        public event InterFacePoint.DelegateForRetIsHaveDeviceInRange GettedIsHaveDeviceInRange;
         /// <summary>
         /// Есть ли пароли для перового, второго и 3 ого уровня доуступа соответственно.
         /// </summary>
@@ -70,10 +70,11 @@ namespace InterFacePoint
             
                 //вызов события  
                 FireGetedCountParam(CountParams);
-                // Attributes and password flags are requested only while the state is NoInited.
-                // Switching to InitGettingData first keeps a repeated count reply from
-                // reallocating atributes and dropping the entries already received.
-                if (stateDevice == StateDevice.NoInited)
+                // Attributes and password flags are requested only while the state is
+                // InitGettingCountParams, which InitDevice sets. Switching to InitGettingData first
+                // keeps a repeated count reply from reallocating atributes and dropping the entries
+                // already received.
+                if (stateDevice == StateDevice.InitGettingCountParams)
                 {
                     stateDevice = StateDevice.InitGettingData;
                     atributes = new AtributeParam[CountParams];

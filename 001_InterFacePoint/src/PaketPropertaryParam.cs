@@ -605,9 +605,8 @@ namespace InterFacePoint
                     data[0]++;
                 }
             }
-            // The date is built from the corrected bytes after the further modulo adjustments on
-            // month and day.
-            return new System.DateTime(data[2] + 2000, data[1] % 12 + 1, data[0] % 31 + 1); 
+            // The date is built from the corrected bytes.
+            return new System.DateTime(data[2] + 2000, data[1], data[0]); 
         }
 
         /// <summary>
