@@ -175,9 +175,9 @@ namespace InterFacePoint
                 }
             }
             // The port uses 7 data bits with even parity. ParityReplace 0 leaves bytes with parity
-            // errors unchanged.
+            // errors unchanged; Mono has no setter for it and replaces nothing anyway.
             DataBits = 7;
-            ParityReplace = 0;
+            try { ParityReplace = 0; } catch (NotImplementedException) { }
             Parity = Parity.Even;
             WriteTimeout = 1000;
             ReadTimeout = 5000;
@@ -480,13 +480,17 @@ namespace InterFacePoint
                         // code in the second byte. Codes below 16 are retried after 100 ms without
                         // using up the error allowance. Other codes are retried until
                         // _CountErrrorPossible is exceeded, so with the default of 1 they get two
-                        // replies at most. Every retry still counts against the 8 attempts.
+                        // replies at most; the last one is then reported through Error below.
+                        // Every retry still counts against the 8 attempts.
                         if (((data[0] & (byte)128) > 0) && data[1] < 16)
                             Thread.Sleep(100);
                         else if ((data[0] & (byte)128) > 0)
                         {
                             if (errorCicle++ >= _CountErrrorPossible)//Количество возможных обращений к прибору.
+                            {
+                                ret = true;
                                 break;
+                            }
                             Thread.Sleep(100);
                         }
                         else

@@ -55,11 +55,18 @@ namespace Point.Controls
         public void AddDataPoint(int line, double[] values)
         {
             if (line < 0 || line >= lines.Length) return;
-            AddDataPoint(line, lines[line].Count, values);
+            AddPoint(line, lines[line].Count, values);
         }
 
-        /// <summary>Точка линии line в момент x (дата OLE, если ось - время).</summary>
+        /// <summary>Точка линии line в момент x (дата OLE): ось X показывает время.</summary>
         public void AddDataPoint(int line, double x, double[] values)
+        {
+            foreach (GraphPane pane in zed.MasterPane.PaneList)
+                pane.XAxis.Type = AxisType.Date;
+            AddPoint(line, x, values);
+        }
+
+        private void AddPoint(int line, double x, double[] values)
         {
             if (line < 0 || line >= lines.Length) return;
             foreach (double v in values)
@@ -74,19 +81,14 @@ namespace Point.Controls
             {
                 dlg.Filter = "txt файлы(*.txt)|*.txt|Все файлы(*.*)|*.*";
                 if (dlg.ShowDialog() != DialogResult.OK) return;
-                SaveData(dlg.FileName);
+                using (StreamWriter w = new StreamWriter(dlg.FileName))
+                    for (int i = 0; i < lines.Length; i++)
+                    {
+                        w.WriteLine(lineNames[i]);
+                        foreach (PointPair p in lines[i])
+                            w.WriteLine(p.X + "\t" + p.Y);
+                    }
             }
-        }
-
-        internal void SaveData(string fileName)
-        {
-            using (StreamWriter w = new StreamWriter(fileName))
-                for (int i = 0; i < lines.Length; i++)
-                {
-                    w.WriteLine(lineNames[i]);
-                    foreach (PointPair p in lines[i])
-                        w.WriteLine(p.X + "\t" + p.Y);
-                }
         }
 
         private void Redraw()

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace InterFacePoint.Tests
+{
+    /// <summary>
+    /// A control on its own UI thread that takes CommandDevice's events, as the programs'
+    /// controls do (the device posts each event to its handler's control).
+    /// </summary>
+    public sealed class DeviceEvents : Control
+    {
+        public static string Port { get { return Environment.GetEnvironmentVariable("METER_PORT") ?? "/dev/ttyS9"; } }
+        public static int Address { get { return int.Parse(Environment.GetEnvironmentVariable("METER_ADDRESS") ?? "1"); } }
+
+        public readonly BlockingCollection<object[]> Received = new BlockingCollection<object[]>();
+
+        public static DeviceEvents Start()
+        {
+            DeviceEvents events = null;
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            Thread thread = new Thread(() =>
+            {
+                events = new DeviceEvents();
+                events.CreateControl();
+                IntPtr handle = events.Handle;
+                ready.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            ready.Wait();
+            return events;
+        }
+
+        public void Attach(CommandDevice device)
+        {
+            device.OnEndInit += OnEndInit;
+            device.Error += OnError;
+            device.GettedParam += OnParam;
+            device.GettedCounter += OnCounter;
+        }
+
+        void OnEndInit(object sender, EventArgs e) { Received.Add(new object[] { "EndInit" }); }
+        void OnError(byte code, string text) { Received.Add(new object[] { "Error", code, text }); }
+        void OnParam(int number, byte[] data) { Received.Add(new object[] { "Param", number, data }); }
+        void OnCounter(byte number, int value) { Received.Add(new object[] { "Counter", number, value }); }
+
+        /// <summary>Waits for the next event of the given kind, skipping others.</summary>
+        public object[] Next(string kind, int seconds = 40)
+        {
+            DateTime until = DateTime.Now.AddSeconds(seconds);
+            object[] item;
+            while (Received.TryTake(out item, until - DateTime.Now > TimeSpan.Zero ? until - DateTime.Now : TimeSpan.Zero))
+                if ((string)item[0] == kind) return item;
+            throw new TimeoutException("no " + kind);
+        }
+    }
+}
