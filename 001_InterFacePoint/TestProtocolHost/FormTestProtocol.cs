@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace InterFacePoint
+{
+    public partial class FormTestProtocol : Form
+    {
+        public FormTestProtocol()
+        {
+            InitializeComponent();
+        }
+    }
+}
