@@ -77,10 +77,10 @@ namespace IVT
         //парамтеры устройства
         paramsAndWindowsToWrite[] dataParams = {
             new paramsAndWindowsToWrite("Влажность и температура","RH={0:N1}% T={1:N1}°C",typeof(double)),
-            new paramsAndWindowsToWrite("Влажность мин. с температурой","RH(min)={1:N1}% T={0:N1}°C",typeof(double)),
-            new paramsAndWindowsToWrite("Влажность макс. с температурой","RH(max)={1:N1}% T={0:N1}°C",typeof(double)),
-            new paramsAndWindowsToWrite("Температура мин. с влажностью ","T(min)={0:N1}°C RH={1:N1}%",typeof(double)),
-            new paramsAndWindowsToWrite("Температура макс. с влажностью","T(max)={0:N1}°C RH={1:N1}%",typeof(double)),
+            new paramsAndWindowsToWrite("Влажность мин. с температурой","RH(min)={0:N1}% T={1:N1}°C",typeof(double)),
+            new paramsAndWindowsToWrite("Влажность макс. с температурой","RH(max)={0:N1}% T={1:N1}°C",typeof(double)),
+            new paramsAndWindowsToWrite("Температура мин. с влажностью ","T(min)={1:N1}°C RH={0:N1}%",typeof(double)),
+            new paramsAndWindowsToWrite("Температура макс. с влажностью","T(max)={1:N1}°C RH={0:N1}%",typeof(double)),
             new paramsAndWindowsToWrite("Дата время","{0:G}",typeof(DateTime)),
             };
 
