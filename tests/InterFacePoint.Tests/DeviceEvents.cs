@@ -40,13 +40,11 @@ namespace InterFacePoint.Tests
             device.OnEndInit += OnEndInit;
             device.Error += OnError;
             device.GettedParam += OnParam;
-            device.GettedCounter += OnCounter;
         }
 
         void OnEndInit(object sender, EventArgs e) { Received.Add(new object[] { "EndInit" }); }
         void OnError(byte code, string text) { Received.Add(new object[] { "Error", code, text }); }
         void OnParam(int number, byte[] data) { Received.Add(new object[] { "Param", number, data }); }
-        void OnCounter(byte number, int value) { Received.Add(new object[] { "Counter", number, value }); }
 
         /// <summary>Waits for the next event of the given kind, skipping others.</summary>
         public object[] Next(string kind, int seconds = 40)
