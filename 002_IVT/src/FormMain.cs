@@ -8,11 +8,11 @@ namespace IVT
 {
     /// <summary>
     /// Главное окно: по странице GUIdevice на каждую строку настроек, общий запуск измерений
-    /// и общий график. Настройки хранятся в XML рядом с программой.
+    /// и общий график. Настройки хранятся в XML в рабочей папке (Program ставит её рядом с программой).
     /// </summary>
     public partial class FormMain : Form
     {
-        string optionsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Options.xml");
+        string optionsFile = "Options.xml";
         OptionDataSet optionDataSet = new OptionDataSet();
         FormGeneralGraphic formGeneralGraphic = new FormGeneralGraphic();
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -18,6 +19,7 @@ namespace InterFacePoint.Tests
 
         public static DeviceEvents Start()
         {
+            Directory.SetCurrentDirectory(Ui.Dir);
             DeviceEvents events = null;
             ManualResetEventSlim ready = new ManualResetEventSlim();
             Thread thread = new Thread(() =>

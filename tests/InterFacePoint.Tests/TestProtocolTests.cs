@@ -1,0 +1,220 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using InterFacePoint;
+using Xunit;
+
+namespace InterFacePoint.Tests
+{
+    /// <summary>
+    /// TestProtocol connected to the meter's stand-in, as its host program shows it.
+    /// </summary>
+    public class ConnectedTestProtocol : IDisposable
+    {
+        public readonly TestProtocol Control;
+
+        public ConnectedTestProtocol()
+        {
+            Control = Ui.Show(() => new TestProtocol());
+            Connect(Control);
+        }
+
+        public static void Connect(TestProtocol tp)
+        {
+            Ui.Run(() =>
+            {
+                ComboBox port = Ui.Field<ComboBox>(tp, "comboBoxNamesPort");
+                port.SelectedItem = DeviceEvents.Port;
+                Ui.Field<TextBox>(tp, "textBoxNetID").Text = DeviceEvents.Address.ToString();
+            });
+            Ui.Click(tp, "buttonRun_Stop_Click");
+            Ui.WaitFor(() => Ui.Field<DataGridView>(tp, "dataGridViewParams").Rows.Count == 21
+                && Ui.Field<TextBox>(tp, "textBoxVersionFromFile").Text.Length > 0);
+        }
+
+        public CommandDevice Device { get { return Ui.Field<CommandDevice>(Control, "device"); } }
+        public ValueObject[] Values { get { return Ui.Field<ValueObject[]>(Control, "dataValues"); } }
+        public PropertyOneParam[] Params { get { return Ui.Field<PropertyOneParam[]>(Control, "InfoParams"); } }
+        public TextBox Box(string name) { return Ui.Field<TextBox>(Control, name); }
+
+        /// <summary>Reads parameter n again and waits for the new value.</summary>
+        public ValueObject Read(int n)
+        {
+            Ui.WaitFor(() => Device.GetCountAsyncReq() == 0);
+            object before = Values[n] == null ? null : Values[n].DataValue;
+            Ui.Run(() => { if (Values[n] != null) Values[n]._DataValue = null; });
+            Device.GetParam(n);
+            Ui.WaitFor(() => Values[n] != null && Values[n].DataValue != null);
+            return Values[n];
+        }
+
+        public void Dispose()
+        {
+            Ui.Click(Control, "buttonRun_Stop_Click");
+        }
+    }
+
+    public class TestProtocolTests : IClassFixture<ConnectedTestProtocol>
+    {
+        readonly ConnectedTestProtocol tp;
+
+        public TestProtocolTests(ConnectedTestProtocol tp)
+        {
+            this.tp = tp;
+        }
+
+        [Fact]
+        public void ConnectShowsParametersAttributesIdentifierAndDescription()
+        {
+            Assert.Equal(21, tp.Params.Length);
+            Assert.Equal("Влажность и температура", tp.Params[0].NameParam);
+            Assert.Equal("STRUCT", tp.Params[0].TypeData);
+            Assert.Equal(2, tp.Params[0].fields.Length);
+            Assert.False(tp.Params[12].AtrParam.isCanWrite);
+            Assert.Equal("1", Ui.Run(() => tp.Box("textBoxIDDevice0").Text));
+            Assert.Equal("69", Ui.Run(() => tp.Box("textBoxIDDevice3").Text));
+            Assert.Equal(5000, tp.Params[0].ПериодОбновления);
+        }
+
+        [Fact]
+        public void ReadAllShowsEveryTypeOfValue()
+        {
+            Ui.Click(tp.Control, "toolStripButton2_Click");
+            Ui.WaitFor(() => tp.Values[20] != null && tp.Values[5] != null && tp.Values[8] != null);
+            Assert.StartsWith("{", tp.Values[0].ToString());
+            Assert.Equal(2, ((ValueObject[])tp.Values[0].DataValue).Length);
+            Assert.IsType<DateTime>(tp.Values[5].DataValue);
+            Assert.Equal("01 01 01 01 ", tp.Values[8].ToString());
+            Assert.Equal((ulong)DeviceEvents.Address, tp.Values[20].DataValue);
+        }
+
+        [Fact]
+        public void AttributesAreWrittenBack()
+        {
+            Ui.Run(() => tp.Params[15].AtrParam.isCanWrite = false);
+            Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
+            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.Run(() => tp.Device.atributes[15].isCanWrite = true);
+            Ui.Click(tp.Control, "toolStripButton1_Click");
+            Ui.WaitFor(() => !tp.Device.atributes[15].isCanWrite);
+            Ui.Run(() => tp.Params[15].AtrParam.isCanWrite = true);
+            Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
+        }
+
+        [Fact]
+        public void PasswordGuardsTheLevelAndWrongOneShowsItsErrorText()
+        {
+            Ui.Run(() =>
+            {
+                Ui.Field<ComboBox>(tp.Control, "comboBoxLavelAccess").SelectedIndex = 1;
+                tp.Box("textBoxPassword").Text = "1234";
+            });
+            Ui.Click(tp.Control, "buttonChangePasword_Click");
+            Ui.Click(tp.Control, "buttonModifyPassword_Click");
+            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Assert.True(tp.Device.isHavesPassword[1]);
+            Ui.Run(() => tp.Box("textBoxPassword").Text = "4321");
+            Ui.Click(tp.Control, "buttonChangePasword_Click");
+            Assert.Contains("Неверный пароль", Ui.WaitMessage("0x13"));
+            Ui.Run(() => tp.Box("textBoxPassword").Text = "1234");
+            Ui.Click(tp.Control, "buttonChangePasword_Click");
+            Ui.Run(() => tp.Box("textBoxPassword").Text = "0000");
+            Ui.Click(tp.Control, "buttonModifyPassword_Click");
+            Ui.Run(() => Ui.Field<ComboBox>(tp.Control, "comboBoxLavelAccess").SelectedIndex = 0);
+            Ui.Click(tp.Control, "buttonChangePasword_Click");
+            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Assert.False(tp.Device.isHavesPassword[1]);
+        }
+
+        [Fact]
+        public void TimeToLockIsWrittenAndReadBack()
+        {
+            Ui.Run(() => tp.Box("textBoxTimeToLock").Text = "7");
+            Ui.Click(tp.Control, "buttonWriteTimeToLock_Click");
+            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.Run(() => tp.Box("textBoxTimeToLock").Text = "");
+            Ui.Click(tp.Control, "buttonReadTimeToLock_Click");
+            Ui.WaitFor(() => tp.Box("textBoxTimeToLock").Text == "7");
+            Ui.Run(() => tp.Box("textBoxTimeToLock").Text = "0");
+            Ui.Click(tp.Control, "buttonWriteTimeToLock_Click");
+        }
+
+        [Fact]
+        public void CountersAreReadAsPercentageAndReset()
+        {
+            Ui.Click(tp.Control, "buttonResetCorrectCounter_Click");
+            Ui.Click(tp.Control, "buttonReadCounter_Click");
+            Ui.WaitFor(() => tp.Box("textBoxPercentCorrect").Text.EndsWith(" %") && tp.Box("textBoxCorrectCounter").Text.Length > 0);
+            int all = int.Parse(Ui.Run(() => tp.Box("textBoxDataCounterAllPackage").Text));
+            Assert.InRange(all, 1, 5);
+        }
+
+        [Fact]
+        public void NetworkAddressChangeMovesTheDevice()
+        {
+            Ui.Run(() => tp.Box("textBoxNetID").Text = "7");
+            Ui.Click(tp.Control, "buttonChangeNetID_Click");
+            Ui.WaitFor(() => tp.Device.CurrentID == 7);
+            Ui.Click(tp.Control, "buttonChange_Click");
+            Ui.Run(() => tp.Box("textBoxNetID").Text = DeviceEvents.Address.ToString());
+            Ui.Click(tp.Control, "buttonChangeNetID_Click");
+            Ui.WaitFor(() => tp.Device.CurrentID == DeviceEvents.Address);
+            Assert.Equal(19200, tp.Device.BaudRate);
+            Assert.Equal((ulong)DeviceEvents.Address, tp.Read(20).DataValue);
+        }
+
+        [Fact]
+        public void DescriptionFileRoundTripsWithNestedStructures()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "V-test.txt");
+            PropertyOneParam[] saved = null;
+            Ui.Run(() =>
+            {
+                PropertyOneParam inner = tp.Params[7].fields[1];
+                inner.TypeData = "STRUCT";
+                inner.fields = new[] { new PropertyOneParam { NameParam = "Часы", TypeData = "U", countBytesData = 1 }, new PropertyOneParam { NameParam = "Минуты", TypeData = "DD", countBytesData = 2 } };
+                Ui.Call(tp.Control, "SaveOptionToFile", file);
+                saved = tp.Params.Select(p => new PropertyOneParam(p)).ToArray();
+                foreach (PropertyOneParam p in tp.Params) { p.NameParam = null; p.fields = null; p.TypeData = null; }
+                Ui.Call(tp.Control, "LoadOptionFromFile", file);
+            });
+            for (int i = 0; i < saved.Length; i++)
+                if (saved[i].TypeData != null)
+                    Assert.Equal(Describe(saved[i]), Describe(tp.Params[i]));
+            Assert.Equal("Минуты", tp.Params[7].fields[1].fields[1].NameParam);
+            Assert.Equal(6, tp.Params[7].countBytesData);
+            Ui.Run(() => Ui.Call(tp.Control, "LoadOptionFromFile", Path.Combine(Ui.Dir, "LIB", "V1a.txt")));
+        }
+
+        static string Describe(PropertyOneParam p)
+        {
+            string s = p.NameParam + " " + p.TypeData + " " + p.countBytesData + " " + p.ПериодОбновления;
+            if (p.fields != null)
+                foreach (PropertyOneParam f in p.fields) s += " {" + Describe(f) + "}";
+            return s;
+        }
+
+        [Fact]
+        public void TypeTableGivesEachTypeItsRangeAndName()
+        {
+            var table = TestProtocol.tableTypes;
+            Assert.Equal(12, table.Rows.Count);
+            Assert.Equal(2, table.FindByKey("MFLO").MinValue);
+            Assert.Equal(8, table.FindByKey("MFLO").MaxValue);
+            Assert.Equal(6, table.FindByKey("DATETIME").MaxValue);
+            Assert.True(table.FindByKey("ARHIV").isComplex);
+            Assert.False(table.FindByKey("HEX").isComplex);
+            Assert.Equal("Дата", table.FindByKey("DATE").Имя);
+        }
+
+        [Fact]
+        public void RawPortOpensAndCloses()
+        {
+            Ui.Click(tp.Control, "toolStripButtonPORT_Click");
+            Assert.True(Ui.Field<System.IO.Ports.SerialPort>(tp.Control, "port").IsOpen);
+            Ui.Click(tp.Control, "toolStripButtonPORT_Click");
+            Assert.Null(Ui.Field<System.IO.Ports.SerialPort>(tp.Control, "port"));
+        }
+    }
+}
