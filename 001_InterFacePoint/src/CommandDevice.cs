@@ -252,10 +252,12 @@ namespace InterFacePoint
         protected void FireGettedParam(int numberparam, byte[] data)
         {
             // Unlike the other Fire methods, a handler with no target (a static method) is skipped
-            // here instead of being cast.
-            if (GettedParam != null&&GettedParam.Target!=null)
+            // here instead of being cast. The target is the last handler's, as .NET gives it for
+            // several handlers (Mono gives none for them).
+            Delegate[] handlers = GettedParam == null ? null : GettedParam.GetInvocationList();
+            if (handlers != null && handlers[handlers.Length - 1].Target != null)
             {
-                ((Control)GettedParam.Target).BeginInvoke(GettedParam, new object[] { numberparam, data });
+                ((Control)handlers[handlers.Length - 1].Target).BeginInvoke(GettedParam, new object[] { numberparam, data });
             }
         }
         /// <summary>

@@ -628,7 +628,6 @@ namespace InterFacePoint
             this.dataGridViewParams.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewParams.Location = new System.Drawing.Point(3, 28);
             this.dataGridViewParams.Name = "dataGridViewParams";
-            this.dataGridViewParams.ReadOnly = true;
             this.dataGridViewParams.ShowRowErrors = false;
             this.dataGridViewParams.Size = new System.Drawing.Size(556, 465);
             this.dataGridViewParams.TabIndex = 5;
@@ -695,7 +694,6 @@ namespace InterFacePoint
             this.ТАймерColumn.DataPropertyName = "ПериодОбновления";
             this.ТАймерColumn.HeaderText = "Таймер";
             this.ТАймерColumn.Name = "ТАймерColumn";
-            this.ТАймерColumn.ReadOnly = true;
             this.ТАймерColumn.Width = 72;
             // 
             // ТипColumn
@@ -705,7 +703,6 @@ namespace InterFacePoint
             this.ТипColumn.DisplayStyleForCurrentCellOnly = true;
             this.ТипColumn.HeaderText = "Тип";
             this.ТипColumn.Name = "ТипColumn";
-            this.ТипColumn.ReadOnly = true;
             // 
             // КоличкствоБайтColumn
             // 
@@ -713,7 +710,6 @@ namespace InterFacePoint
             this.КоличкствоБайтColumn.DataPropertyName = "Количество_байт";
             this.КоличкствоБайтColumn.HeaderText = "Количество байт";
             this.КоличкствоБайтColumn.Name = "КоличкствоБайтColumn";
-            this.КоличкствоБайтColumn.ReadOnly = true;
             this.КоличкствоБайтColumn.Width = 5;
             // 
             // ЗначениеColumn
@@ -723,7 +719,6 @@ namespace InterFacePoint
             this.ЗначениеColumn.DefaultCellStyle = dataGridViewCellStyle4;
             this.ЗначениеColumn.HeaderText = "Значение";
             this.ЗначениеColumn.Name = "ЗначениеColumn";
-            this.ЗначениеColumn.ReadOnly = true;
             this.ЗначениеColumn.Width = 81;
             // 
             // toolStripПанельСкнопками

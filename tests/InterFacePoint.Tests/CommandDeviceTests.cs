@@ -9,15 +9,23 @@ namespace InterFacePoint.Tests
     /// <summary>
     /// CommandDevice against the meter's stand-in on a pty (stubs/start.sh runs these tests).
     /// </summary>
-    public class CommandDeviceTests
+    public class CommandDeviceTests : IDisposable
     {
         static readonly DeviceEvents events = DeviceEvents.Start();
+        readonly System.Collections.Generic.List<CommandDevice> opened = new System.Collections.Generic.List<CommandDevice>();
 
-        static CommandDevice Open(int address)
+        CommandDevice Open(int address)
         {
             CommandDevice device = new CommandDevice(address, DeviceEvents.Port);
             events.Attach(device);
+            opened.Add(device);
             return device;
+        }
+
+        /// <summary>Ends each device's work, as the programs do, so none keeps retrying on the port.</summary>
+        public void Dispose()
+        {
+            foreach (CommandDevice device in opened) device.EndWork();
         }
 
         [Fact]

@@ -89,6 +89,136 @@ namespace InterFacePoint.Tests
             Assert.Equal((ulong)DeviceEvents.Address, tp.Values[20].DataValue);
         }
 
+        /// <summary>
+        /// Types a value into the grid's value cell and ends the edit. Mono's grid raises no
+        /// CurrentCellDirtyStateChanged on typing, so the test raises it as the .NET grid does.
+        /// </summary>
+        void TypeValue(int row, string text)
+        {
+            // Posted rather than run, so the question it asks is answered as a device event's is.
+            Ui.Post(tp.Control, () =>
+            {
+                DataGridView grid = Ui.Field<DataGridView>(tp.Control, "dataGridViewParams");
+                grid.CurrentCell = grid.Rows[row].Cells[Ui.Field<DataGridViewColumn>(tp.Control, "ЗначениеColumn").Index];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                Ui.Click(tp.Control, "dataGridViewParams_CurrentCellDirtyStateChanged", grid);
+                grid.EndEdit();
+            });
+        }
+
+        [Fact]
+        public void EditedValueIsWrittenAtOnceWhenAnswered()
+        {
+            tp.Read(6);
+            TypeValue(6, "0:05:30");
+            Assert.Contains("сразу", Ui.WaitMessage("Мгновенная"));
+            // The write is sent once the answered box has closed.
+            TimeSpan read = TimeSpan.Zero;
+            for (int i = 0; i < 20 && read != new TimeSpan(0, 5, 30); i++)
+                read = ((DateTime)tp.Read(6).DataValue).TimeOfDay;
+            Assert.Equal(new TimeSpan(0, 5, 30), read);
+        }
+
+        DataGridView Grid { get { return Ui.Field<DataGridView>(tp.Control, "dataGridViewParams"); } }
+
+        int Column(string name) { return Ui.Field<DataGridViewColumn>(tp.Control, name).Index; }
+
+        [Fact]
+        public void TypeChoiceClampsTheSizeIntoTheTypeRange()
+        {
+            Ui.Post(tp.Control, () =>
+            {
+                // The .NET grid commits the chosen row's Key (ValueMember) and ends the edit; Mono's
+                // commits the shown name, so the test sets the key and ends the edit as .NET does.
+                Grid.CurrentCell = Grid.Rows[11].Cells[Column("ТипColumn")];
+                Grid.CurrentCell.Value = "DATE";
+                Ui.Call(tp.Control, "dataGridViewParams_CellEndEdit", Grid, new DataGridViewCellEventArgs(Column("ТипColumn"), 11));
+            });
+            Ui.WaitFor(() => tp.Params[11].TypeData == "DATE");
+            Assert.Equal(3, tp.Params[11].countBytesData);
+            Ui.Run(() => { tp.Params[11].TypeData = "U"; tp.Params[11].countBytesData = 4; });
+        }
+
+        [Fact]
+        public void StructureFieldsAreDefinedAndAFieldValueIsWritten()
+        {
+            PropertyOneParam[] before = tp.Params[7].fields;
+            Ui.Post(tp.Control, () =>
+            {
+                Grid.CurrentCell = Grid.Rows[7].Cells[0];
+                Ui.Click(tp.Control, "toolStripButtonProperty_Click");
+            });
+            FormCreateStructData define = null;
+            Ui.WaitFor(() => (define = Application.OpenForms.OfType<FormCreateStructData>().FirstOrDefault()) != null);
+            Ui.Click(define, "toolStripButtonAdd_Click");
+            Ui.Click(define, "buttonOk_Click");
+            Ui.WaitFor(() => tp.Params[7].fields.Length == 3);
+            Assert.Equal(3 + 3 + 1, tp.Params[7].countBytesData);
+            Assert.Equal("U", tp.Params[7].fields[2].TypeData);
+            Ui.Run(() => { tp.Params[7].fields = before; tp.Params[7].countBytesData = 6; });
+
+            tp.Read(7);
+            Ui.Post(tp.Control, () =>
+            {
+                Grid.CurrentCell = Grid.Rows[7].Cells[Column("ЗначениеColumn")];
+                Grid.BeginEdit(true);
+            });
+            FormForEditStructValues edit = null;
+            Ui.WaitFor(() => (edit = Application.OpenForms.OfType<FormForEditStructValues>().FirstOrDefault()) != null);
+            Ui.Post(edit, () =>
+            {
+                DataGridView fields = Ui.Field<DataGridView>(edit, "dataGridViewFields");
+                fields.CurrentCell = fields.Rows[1].Cells[1];
+                fields.BeginEdit(true);
+                fields.EditingControl.Text = "21:45:00";
+                fields.EndEdit();
+            });
+            Ui.WaitMessage("Мгновенная");
+            DateTime off = DateTime.MinValue;
+            for (int i = 0; i < 20 && off.TimeOfDay != new TimeSpan(21, 45, 0); i++)
+                off = (DateTime)((ValueObject[])tp.Read(7).DataValue)[1].DataValue;
+            Assert.Equal(new TimeSpan(21, 45, 0), off.TimeOfDay);
+            Ui.Run(() => edit.Close());
+        }
+
+        [Fact]
+        public void ArchiveWindowShowsMemoryAndDownloadsResetsAndClearsRecords()
+        {
+            Ui.Run(() =>
+            {
+                Grid.CurrentCell = Grid.Rows[13].Cells[0];
+                Ui.Click(tp.Control, "toolStripButtonDownLoadArhive_Click");
+            });
+            FormGetArchive archive = null;
+            Ui.WaitFor(() => (archive = Application.OpenForms.OfType<FormGetArchive>().FirstOrDefault()) != null);
+            try
+            {
+                ToolStripButton mode = Ui.Field<ToolStripButton>(archive, "toolStripButtonModeWrite");
+                Ui.WaitFor(() => mode.Enabled && Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text.StartsWith("Занято памяти: "));
+                Assert.EndsWith("/2400", Ui.Run(() => Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text));
+                Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+                ToolStripButton all = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadAll");
+                Ui.Post(archive, () => all.PerformClick());
+                Assert.Contains("успешно", Ui.WaitMessage("Считывание архива завершено"));
+                int records = Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Rows.Count);
+                Assert.InRange(records, 1, 200);
+                Assert.Equal(3, Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Columns.Count));
+
+                Ui.Post(archive, () => Ui.Click(archive, "toolStripButtonReset_Click"));
+                Ui.WaitMessage("Указатель считанных данных перемещён на начало");
+                Ui.Post(archive, () => all.PerformClick());
+                Ui.WaitMessage("Считывание архива завершено");
+                Assert.True(Ui.Run(() => tp.Values[14].Arhive.Count) >= 2 * records);
+                Ui.Click(archive, "toolStripButtonClearAllData_Click");
+                Assert.Equal(0, Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Rows.Count));
+            }
+            finally
+            {
+                Ui.Run(() => archive.Close());
+            }
+        }
+
         [Fact]
         public void AttributesAreWrittenBack()
         {
@@ -215,6 +345,37 @@ namespace InterFacePoint.Tests
             Assert.True(Ui.Field<System.IO.Ports.SerialPort>(tp.Control, "port").IsOpen);
             Ui.Click(tp.Control, "toolStripButtonPORT_Click");
             Assert.Null(Ui.Field<System.IO.Ports.SerialPort>(tp.Control, "port"));
+        }
+    }
+
+    /// <summary>The device search window over the checked port and speed, with no other device open.</summary>
+    public class DeviceSearchTests
+    {
+        [Fact]
+        public void SearchReportsTheStandInsAddressBinaryAndOneByOne()
+        {
+            foreach (string mode in new[] { "radioButtonBinary", "SortingRadioButton" })
+            {
+                ПоискУстройств search = Ui.Show(() => new ПоискУстройств());
+                Ui.Run(() =>
+                {
+                    CheckedListBox ports = Ui.Field<CheckedListBox>(search, "checkedListBoxPorts");
+                    ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
+                    CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
+                    speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
+                    // A silent range costs the device's retries (some 6 s), so the range is short.
+                    Ui.Field<TextBox>(search, "textBoxFrom").Text = DeviceEvents.Address.ToString();
+                    Ui.Field<TextBox>(search, "textBoxTo").Text = (DeviceEvents.Address + 2).ToString();
+                    Ui.Field<RadioButton>(search, mode).Checked = true;
+                });
+                Ui.Post(search, () => Ui.Click(search, "ButtonПоиск_Click"));
+                string found = Ui.WaitMessage("Устройство есть", 120);
+                Assert.Contains("ID-" + DeviceEvents.Address, found);
+                Assert.Contains("порт-" + DeviceEvents.Port, found);
+                TreeView tree = Ui.Field<TreeView>(search, "treeViewDevices");
+                Ui.WaitFor(() => tree.Nodes[DeviceEvents.Port].Nodes["19200"].Nodes[0].Text == "Поиск завершён");
+                Ui.Run(() => search.Close());
+            }
         }
     }
 }

@@ -78,13 +78,10 @@ namespace InterFacePoint.Tests
                 if (form == null || form.GetType().Name != "MessageBoxForm" || !form.Visible) continue;
                 // A box is closed again on every pass until it is gone, its text kept once.
                 if (answered.Add(form)) Messages.Enqueue(form.Text + ": " + Field<string>(form, "msgbox_text"));
-                foreach (Button button in Field<Button[]>(form, "buttons"))
-                    if (button != null && (button.DialogResult == DialogResult.Yes || button.DialogResult == DialogResult.OK))
-                    {
-                        form.DialogResult = button.DialogResult;
-                        form.BeginInvoke(new MethodInvoker(form.Close));
-                        break;
-                    }
+                // The first button is the affirmative one (OK, Yes); Mono leaves its DialogResult
+                // unset and sets it on the click.
+                Button first = Field<Button[]>(form, "buttons")[0];
+                form.BeginInvoke(new MethodInvoker(first.PerformClick));
             }
         }
 
@@ -110,6 +107,19 @@ namespace InterFacePoint.Tests
             }
             if (error != null) throw new TargetInvocationException(error);
             return result;
+        }
+
+        /// <summary>
+        /// Posts a to the control's thread without waiting: a dialog it opens runs in the posted
+        /// call, where the answering thread can close it (not so inside the work timer's tick).
+        /// </summary>
+        public static void Post(Control c, Action a)
+        {
+            c.BeginInvoke(new MethodInvoker(() =>
+            {
+                try { a(); }
+                catch (Exception e) { Messages.Enqueue("Exception: " + e); }
+            }));
         }
 
         public static void Run(Action a)
@@ -141,7 +151,7 @@ namespace InterFacePoint.Tests
             DateTime until = DateTime.Now.AddSeconds(seconds);
             while (!Run(cond))
             {
-                if (DateTime.Now > until) throw new TimeoutException();
+                if (DateTime.Now > until) throw new TimeoutException("waited; messages: " + string.Join(" | ", Messages.ToArray()));
                 Thread.Sleep(100);
             }
         }
@@ -150,14 +160,16 @@ namespace InterFacePoint.Tests
         public static string WaitMessage(string part, int seconds = 40)
         {
             DateTime until = DateTime.Now.AddSeconds(seconds);
+            string seen = "";
             while (DateTime.Now < until)
             {
                 string m;
                 while (Messages.TryDequeue(out m))
                     if (m.Contains(part)) return m;
+                    else seen += m + " | ";
                 Thread.Sleep(100);
             }
-            throw new TimeoutException("no message with " + part);
+            throw new TimeoutException("no message with " + part + "; seen: " + seen);
         }
 
         public static T Field<T>(object o, string name)
