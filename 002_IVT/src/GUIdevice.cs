@@ -192,14 +192,14 @@ namespace IVT
         //привязывание опций пользовательского интрефейса к данным
         private void BindOptionParam()
         {
-            checkBoxSaveInFile.DataBindings.Add("Checked", options.isSaveToFile, "");
-            radioButtonFixedFileName.DataBindings.Add("Checked", options.IsFixedFile, "");
+            checkBoxSaveInFile.DataBindings.Add("Checked", options, "isSaveToFile");
+            radioButtonFixedFileName.DataBindings.Add("Checked", options, "IsFixedFile");
             // Only the fixed-name radio button is bound, so its partner is set to the opposite
             // value by hand.
             radioButtonDinamicName.Checked = !radioButtonFixedFileName.Checked;
-            textBoxCatalogDinamicFile.DataBindings.Add("Text", options.DirectoryDinamicFile, "");
-            textBoxNameFixedFile.DataBindings.Add("Text", options.FileNameFixedFile, "");
-            comboBoxTimerRefresh.DataBindings.Add("Text", options.TimerTickTime, "");
+            textBoxCatalogDinamicFile.DataBindings.Add("Text", options, "DirectoryDinamicFile");
+            textBoxNameFixedFile.DataBindings.Add("Text", options, "FileNameFixedFile");
+            comboBoxTimerRefresh.DataBindings.Add("Text", options, "TimerTickTime");
             
         }
 

@@ -48,8 +48,10 @@ namespace InterFacePoint.Tests
             string minTemperature = Ui.Run(() => view.Параметры[3].Данные);
             Assert.Contains("RH=" + reading.Substring(3, 1), minTemperature);
 
+            // A logging option changed on the page is kept in the settings.
+            Ui.Run(() => Ui.Field<CheckBox>(page, "checkBoxSaveInFile").Checked = true);
             Ui.Run(() => main.Close());
-            Assert.True(File.Exists(options));
+            Assert.Contains("<isSaveToFile>true</isSaveToFile>", File.ReadAllText(options));
             FormMain again = Ui.Show(() => new FormMain());
             TabControl tabs = Ui.Field<TabControl>(again, "tabControlDevices");
             Assert.Equal(1, Ui.Run(() => tabs.TabPages.Count));
