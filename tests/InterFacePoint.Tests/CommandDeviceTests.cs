@@ -22,10 +22,16 @@ namespace InterFacePoint.Tests
             return device;
         }
 
-        /// <summary>Ends each device's work, as the programs do, so none keeps retrying on the port.</summary>
+        /// <summary>
+        /// Waits until each device's requests are done, so none keeps retrying on the port (and
+        /// holding its mutex) while the next test runs.
+        /// </summary>
         public void Dispose()
         {
-            foreach (CommandDevice device in opened) device.EndWork();
+            DateTime until = DateTime.Now.AddSeconds(60);
+            foreach (CommandDevice device in opened)
+                while (device.GetCountAsyncReq() > 0 && DateTime.Now < until)
+                    System.Threading.Thread.Sleep(100);
         }
 
         [Fact]
