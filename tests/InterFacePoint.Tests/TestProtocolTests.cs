@@ -89,21 +89,24 @@ namespace InterFacePoint.Tests
             Assert.Equal((ulong)DeviceEvents.Address, tp.Values[20].DataValue);
         }
 
+        DataGridView Grid { get { return Ui.Field<DataGridView>(tp.Control, "dataGridViewParams"); } }
+
+        int Column(string name) { return Ui.Field<DataGridViewColumn>(tp.Control, name).Index; }
+
         /// <summary>
         /// Types a value into the grid's value cell and ends the edit. Mono's grid raises no
         /// CurrentCellDirtyStateChanged on typing, so the test raises it as the .NET grid does.
         /// </summary>
         void TypeValue(int row, string text)
         {
-            // Posted rather than run, so the question it asks is answered as a device event's is.
+            // Posted, so the test goes on while the question the edit asks is open.
             Ui.Post(tp.Control, () =>
             {
-                DataGridView grid = Ui.Field<DataGridView>(tp.Control, "dataGridViewParams");
-                grid.CurrentCell = grid.Rows[row].Cells[Ui.Field<DataGridViewColumn>(tp.Control, "ЗначениеColumn").Index];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = text;
-                Ui.Click(tp.Control, "dataGridViewParams_CurrentCellDirtyStateChanged", grid);
-                grid.EndEdit();
+                Grid.CurrentCell = Grid.Rows[row].Cells[Column("ЗначениеColumn")];
+                Grid.BeginEdit(true);
+                Grid.EditingControl.Text = text;
+                Ui.Click(tp.Control, "dataGridViewParams_CurrentCellDirtyStateChanged", Grid);
+                Grid.EndEdit();
             });
         }
 
@@ -119,10 +122,6 @@ namespace InterFacePoint.Tests
                 read = ((DateTime)tp.Read(6).DataValue).TimeOfDay;
             Assert.Equal(new TimeSpan(0, 5, 30), read);
         }
-
-        DataGridView Grid { get { return Ui.Field<DataGridView>(tp.Control, "dataGridViewParams"); } }
-
-        int Column(string name) { return Ui.Field<DataGridViewColumn>(tp.Control, name).Index; }
 
         [Fact]
         public void TypeChoiceClampsTheSizeIntoTheTypeRange()

@@ -10,8 +10,7 @@ namespace InterFacePoint.Tests
     /// <summary>
     /// Runs the programs' forms and controls on one UI thread under Xvfb, answers their message
     /// boxes (Yes/OK) and keeps the texts, and reaches their private handlers by name.
-    /// Work reaches the UI thread through its timer, as user input would, not through Invoke:
-    /// under Mono, controls created inside an Invoke never get the device's BeginInvoke calls.
+    /// Work reaches the UI thread through its timer, as user input would.
     /// </summary>
     public static class Ui
     {
@@ -54,8 +53,8 @@ namespace InterFacePoint.Tests
                 uiThread.IsBackground = true;
                 uiThread.Start();
                 ready.Wait();
-                // Dialogs are answered from another thread: one opened by queued work runs its own
-                // modal loop inside the timer's tick, where no other tick is dispatched.
+                // Dialogs are answered from another thread, as the UI thread is inside their modal
+                // loop while they are open.
                 Thread answer = new Thread(() => { while (true) { AnswerDialogs(); Thread.Sleep(100); } });
                 answer.IsBackground = true;
                 answer.Start();
@@ -110,8 +109,8 @@ namespace InterFacePoint.Tests
         }
 
         /// <summary>
-        /// Posts a to the control's thread without waiting: a dialog it opens runs in the posted
-        /// call, where the answering thread can close it (not so inside the work timer's tick).
+        /// Posts a to the control's thread without waiting for it, so the test can go on while a
+        /// dialog it opens is open.
         /// </summary>
         public static void Post(Control c, Action a)
         {
@@ -175,11 +174,6 @@ namespace InterFacePoint.Tests
         public static T Field<T>(object o, string name)
         {
             return (T)Member(o.GetType(), name).GetValue(o);
-        }
-
-        public static void SetField(object o, string name, object value)
-        {
-            Member(o.GetType(), name).SetValue(o, value);
         }
 
         static FieldInfo Member(Type t, string name)
