@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Concurrent;
-using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace InterFacePoint.Tests
 {
     /// <summary>
-    /// A control on its own UI thread that takes CommandDevice's events, as the programs'
+    /// A control on the tests' UI thread that takes CommandDevice's events, as the programs'
     /// controls do (the device posts each event to its handler's control).
     /// </summary>
     public sealed class DeviceEvents : Control
@@ -17,24 +15,19 @@ namespace InterFacePoint.Tests
 
         public readonly BlockingCollection<object[]> Received = new BlockingCollection<object[]>();
 
+        /// <summary>
+        /// Makes the control on the tests' one UI thread: Mono's X11 driver hangs a UI thread now
+        /// and then while a second one runs its own message loop.
+        /// </summary>
         public static DeviceEvents Start()
         {
-            Directory.SetCurrentDirectory(Ui.Dir);
-            DeviceEvents events = null;
-            ManualResetEventSlim ready = new ManualResetEventSlim();
-            Thread thread = new Thread(() =>
+            return Ui.Run(() =>
             {
-                events = new DeviceEvents();
+                DeviceEvents events = new DeviceEvents();
                 events.CreateControl();
                 IntPtr handle = events.Handle;
-                ready.Set();
-                Application.Run();
+                return events;
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            ready.Wait();
-            return events;
         }
 
         public void Attach(CommandDevice device)

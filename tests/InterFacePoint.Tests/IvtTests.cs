@@ -65,7 +65,7 @@ namespace InterFacePoint.Tests
             GUIdevice page;
             FormMain main = OpenWithDevice(out page);
             Ui.Click(page, "toolStripButtonDownloadDataArchive_ButtonClick");
-            Ui.WaitMessage("Считывание архива завершено");
+            Ui.WaitMessage("Архив: Считывание архива завершено"); // the page's box, not the archive window's
             DataSetArchiveData archive = Ui.Field<DataSetArchiveData>(page, "dataSetArchiveDataSet");
             int rows = Ui.Run(() => archive.DataTableArchiv.Count);
             Assert.True(rows > 0);
