@@ -779,6 +779,8 @@ namespace IVT
             this.параметрыBindingSource.DataMember = "Параметры";
             this.параметрыBindingSource.DataSource = this.dataSetParamView;
             this.параметрыBindingSource.CurrentItemChanged += new System.EventHandler(this.параметрыBindingSource_CurrentItemChanged);
+            // Mono raises CurrentItemChanged only when the position moves; a changed row comes as ListChanged.
+            this.параметрыBindingSource.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.параметрыBindingSource_CurrentItemChanged);
             // 
             // dataSetParamView
             // 

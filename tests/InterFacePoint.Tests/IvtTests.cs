@@ -78,5 +78,32 @@ namespace InterFacePoint.Tests
             Assert.Matches(@"^\d+,\d$", first[1]);
             Ui.Run(() => main.Close());
         }
+
+        [Fact]
+        public void PollingAsksOnlyTheCheckedRowsAndTheFlagsAreKept()
+        {
+            GUIdevice page;
+            FormMain main = OpenWithDevice(out page);
+            DataGridView grid = Ui.Field<DataGridView>(page, "dataGridViewParams");
+            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
+            // The user unticks "Обновлять" on the row of the minimum humidity.
+            Ui.Run(() =>
+            {
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                grid.Rows[1].Cells[1].Value = false;
+                grid.EndEdit();
+            });
+            Ui.Click(page, "toolStripButtonReload_Click");
+            Ui.WaitFor(() => view.Параметры[5].Данные != null && view.Параметры[5].Данные.Length > 0);
+            Assert.True(Ui.Run(() => view.Параметры[1].Данные == null || view.Параметры[1].Данные.Length == 0));
+            Ui.Run(() => main.Close());
+
+            FormMain again = Ui.Show(() => new FormMain());
+            page = Ui.Run(() => (GUIdevice)Ui.Field<TabControl>(again, "tabControlDevices").TabPages[0].Controls[0]);
+            view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
+            Assert.False(Ui.Run(() => view.Параметры[1].Обновлять));
+            Assert.True(Ui.Run(() => view.Параметры[2].Обновлять));
+            Ui.Run(() => again.Close());
+        }
     }
 }
