@@ -210,15 +210,27 @@ namespace InterFacePoint.Tests
             TextBox delay = Ui.Field<TextBox>(page, "textBoxTimeInOff");
             Ui.Click(page, "buttonReloadOPtion_Click");
             Ui.WaitFor(() => mode.SelectedIndex >= 0 && on.Text.Length > 0 && delay.Text.Length > 0);
-            Ui.Run(() => { mode.SelectedIndex = 2; shown.SelectedIndex = 3; on.Text = "09:30"; });
-            Ui.Click(page, "buttonSave_Click");
-            WaitIdle(page);
-            Ui.Run(() => { mode.SelectedIndex = -1; shown.SelectedIndex = -1; on.Text = ""; });
-            Ui.Click(page, "buttonReloadOPtion_Click");
-            Ui.WaitFor(() => mode.SelectedIndex == 2 && on.Text.Length > 0);
-            Assert.Equal(3, Ui.Run(() => shown.SelectedIndex));
-            Assert.Equal(new TimeSpan(9, 30, 0), Ui.Run(() => DateTime.Parse(on.Text).TimeOfDay));
-            Ui.Run(() => main.Close());
+            // The settings read are saved again at the end, for the other tests.
+            int[] before = Ui.Run(() => new[] { mode.SelectedIndex, shown.SelectedIndex });
+            string onBefore = Ui.Run(() => on.Text);
+            try
+            {
+                Ui.Run(() => { mode.SelectedIndex = 2; shown.SelectedIndex = 3; on.Text = "09:30"; });
+                Ui.Click(page, "buttonSave_Click");
+                WaitIdle(page);
+                Ui.Run(() => { mode.SelectedIndex = -1; shown.SelectedIndex = -1; on.Text = ""; });
+                Ui.Click(page, "buttonReloadOPtion_Click");
+                Ui.WaitFor(() => mode.SelectedIndex == 2 && on.Text.Length > 0);
+                Assert.Equal(3, Ui.Run(() => shown.SelectedIndex));
+                Assert.Equal(new TimeSpan(9, 30, 0), Ui.Run(() => DateTime.Parse(on.Text).TimeOfDay));
+            }
+            finally
+            {
+                Ui.Run(() => { mode.SelectedIndex = before[0]; shown.SelectedIndex = before[1]; on.Text = onBefore; });
+                Ui.Click(page, "buttonSave_Click");
+                WaitIdle(page);
+                Ui.Run(() => main.Close());
+            }
         }
 
         [Fact]
