@@ -120,7 +120,9 @@ namespace IVT
             this.аварийноеСичтываниеДанныхToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonClearArchive = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButtonSaveCsv = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonSaveCsv = new System.Windows.Forms.ToolStripSplitButton();
+            this.toolStripMenuItemSaveLastToXML = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemSaveLAstTotxt = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButtonSetIndexArchiveToZero = new System.Windows.Forms.ToolStripButton();
             this.graphicControlArchive = new Point.Controls.GraphicControl();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -1139,12 +1141,27 @@ namespace IVT
             // toolStripButtonSaveCsv
             // 
             this.toolStripButtonSaveCsv.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonSaveCsv.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemSaveLastToXML,
+            this.toolStripMenuItemSaveLAstTotxt});
             this.toolStripButtonSaveCsv.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonSaveCsv.Image")));
             this.toolStripButtonSaveCsv.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButtonSaveCsv.Name = "toolStripButtonSaveCsv";
-            this.toolStripButtonSaveCsv.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonSaveCsv.Size = new System.Drawing.Size(32, 22);
             this.toolStripButtonSaveCsv.Text = "Экспорт данных";
-            this.toolStripButtonSaveCsv.Click += new System.EventHandler(this.toolStripButtonSaveCsv_Click);
+            this.toolStripButtonSaveCsv.ButtonClick += new System.EventHandler(this.toolStripButtonSaveCsv_Click);
+            // 
+            // toolStripMenuItemSaveLastToXML
+            // 
+            this.toolStripMenuItemSaveLastToXML.Name = "toolStripMenuItemSaveLastToXML";
+            this.toolStripMenuItemSaveLastToXML.Text = "Экспорт в XML";
+            this.toolStripMenuItemSaveLastToXML.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToXML_Click);
+            // 
+            // toolStripMenuItemSaveLAstTotxt
+            // 
+            this.toolStripMenuItemSaveLAstTotxt.Name = "toolStripMenuItemSaveLAstTotxt";
+            this.toolStripMenuItemSaveLAstTotxt.Text = "Экспорт графика в текстовый файл";
+            this.toolStripMenuItemSaveLAstTotxt.Click += new System.EventHandler(this.toolStripMenuItemSaveLAstTotxt_Click);
             // 
             // toolStripButtonSetIndexArchiveToZero
             // 
@@ -1381,7 +1398,9 @@ namespace IVT
         private System.Windows.Forms.GroupBox groupBoxToMain;
         private System.Windows.Forms.CheckedListBox checkedListBoxMainGraph;
         private System.Windows.Forms.ToolTip toolTipHelp;
-        private System.Windows.Forms.ToolStripButton toolStripButtonSaveCsv;
+        private System.Windows.Forms.ToolStripSplitButton toolStripButtonSaveCsv;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLastToXML;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLAstTotxt;
         private System.Windows.Forms.SaveFileDialog saveFileDialogCsv;
         private System.Windows.Forms.DataGridViewTextBoxColumn ВлажностьDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn ТемператураDataGridViewTextBoxColumn;

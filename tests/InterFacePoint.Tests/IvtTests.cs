@@ -68,7 +68,7 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void ArchiveIsDownloadedIntoTheTableAndExportedAsCsv()
+        public void ArchiveIsDownloadedIntoTheTableAndExported()
         {
             GUIdevice page;
             FormMain main = OpenWithDevice(out page);
@@ -78,8 +78,25 @@ namespace InterFacePoint.Tests
             int rows = Ui.Run(() => archive.DataTableArchiv.Count);
             Assert.True(rows > 0);
 
+            // Export as CSV, XML and text (the archive graph), each through its file dialog.
             string csv = Path.Combine(Path.GetTempPath(), "archive-test.csv");
-            Assert.True(Ui.Run(() => GUIdevice.SaveDGVToCSVfile(csv, Ui.Field<DataGridView>(page, "dataGridViewArchive"), ",")));
+            string xml = Path.Combine(Path.GetTempPath(), "archive-test.xml");
+            string txt = Path.Combine(Path.GetTempPath(), "archive-test.txt");
+            foreach (string file in new[] { csv, xml, txt })
+                File.Delete(file);
+            Ui.Post(page, () => Ui.Field<ToolStripSplitButton>(page, "toolStripButtonSaveCsv").PerformButtonClick());
+            Ui.SaveAs(csv);
+            Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLastToXML").PerformClick());
+            Ui.SaveAs(xml);
+            Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLAstTotxt").PerformClick());
+            Ui.SaveAs(txt);
+            Ui.WaitFor(() => File.Exists(csv) && File.Exists(xml) && File.Exists(txt));
+            DataSetArchiveData read = new DataSetArchiveData();
+            read.ReadXml(xml);
+            Assert.Equal(rows, read.DataTableArchiv.Count);
+            string[] graph = File.ReadAllLines(txt);
+            Assert.Equal(new[] { "Влажность", "Температура" }, graph.Where(l => !l.Contains("\t")));
+            Assert.Equal(2 * rows + 2, graph.Length);
             string[] lines = File.ReadAllLines(csv, System.Text.Encoding.Unicode);
             Assert.Equal(rows + 1, lines.Length);
             string[] first = lines[1].Split('\t');

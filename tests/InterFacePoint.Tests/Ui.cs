@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -197,6 +198,21 @@ namespace InterFacePoint.Tests
         public static void Click(object o, string handler, object sender = null)
         {
             Call(o, handler, sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with the given path, as a user types it and presses Save.
+        /// </summary>
+        public static void SaveAs(string path)
+        {
+            Form dialog = null;
+            WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")) != null);
+            CommonDialog owner = Field<CommonDialog>(dialog, "owner");
+            Run(() =>
+            {
+                Field<ComboBox>(owner, "fileNameComboBox").Text = path;
+                Field<Button>(owner, "openSaveButton").PerformClick();
+            });
         }
     }
 }
