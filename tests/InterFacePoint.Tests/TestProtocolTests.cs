@@ -182,7 +182,7 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void ArchiveWindowShowsMemoryAndDownloadsResetsAndClearsRecords()
+        public void ArchiveWindowShowsMemoryDownloadsSavesResetsAndClearsRecords()
         {
             Ui.Run(() =>
             {
@@ -197,12 +197,36 @@ namespace InterFacePoint.Tests
                 Ui.WaitFor(() => mode.Enabled && Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text.StartsWith("Занято памяти: "));
                 Assert.EndsWith("/2400", Ui.Run(() => Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text));
                 Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+
+                // The recording mode button writes the circular bit; the device's flags are read
+                // back once the window's requests are done, then set back.
+                bool circular = Ui.Run(() => mode.Checked);
+                Ui.Post(archive, () => mode.PerformClick());
+                Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0 && mode.Enabled);
+                Assert.Equal(circular ? 0 : 1, ((byte[])tp.Read(10).DataValue)[0] & 1);
+                tp.Device.SetParam(10, new byte[] { (byte)(circular ? 1 : 0) });
+                Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
                 ToolStripButton all = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadAll");
                 Ui.Post(archive, () => all.PerformClick());
                 Assert.Contains("успешно", Ui.WaitMessage("Считывание архива завершено"));
                 int records = Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Rows.Count);
                 Assert.InRange(records, 1, 200);
                 Assert.Equal(3, Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Columns.Count));
+
+                // All records saved as XML and as text through the save button's menu.
+                string xml = Path.Combine(Path.GetTempPath(), "all-records.xml"), txt = Path.Combine(Path.GetTempPath(), "all-records.txt");
+                File.Delete(xml);
+                File.Delete(txt);
+                Ui.Post(archive, () => Ui.Field<ToolStripMenuItem>(archive, "toolStripMenuItemSaveAllToXML").PerformClick());
+                Ui.SaveAs(xml);
+                Ui.Post(archive, () => Ui.Field<ToolStripMenuItem>(archive, "toolStripMenuItemSaveAllToTXT").PerformClick());
+                Ui.SaveAs(txt);
+                Ui.WaitFor(() => File.Exists(xml) && File.Exists(txt));
+                System.Data.DataSet saved = new System.Data.DataSet();
+                saved.ReadXml(xml);
+                Assert.Equal(records, saved.Tables[0].Rows.Count);
+                Assert.Equal(3, saved.Tables[0].Columns.Count);
+                Assert.Equal(records + 2, File.ReadAllLines(txt).Length);
 
                 Ui.Post(archive, () => Ui.Click(archive, "toolStripButtonReset_Click"));
                 Ui.WaitMessage("Указатель считанных данных перемещён на начало");

@@ -213,6 +213,8 @@ namespace InterFacePoint.Tests
                 Field<ComboBox>(owner, "fileNameComboBox").Text = path;
                 Field<Button>(owner, "openSaveButton").PerformClick();
             });
+            // The next dialog may reuse this one's form, so its modal loop must be over first.
+            WaitFor(() => !dialog.Visible && !dialog.Modal);
         }
     }
 }
