@@ -79,11 +79,8 @@ namespace InterFacePoint.Tests
             Assert.True(rows > 0);
 
             // Export as CSV, XML and text (the archive graph), each through its file dialog.
-            string csv = Path.Combine(Path.GetTempPath(), "archive-test.csv");
-            string xml = Path.Combine(Path.GetTempPath(), "archive-test.xml");
-            string txt = Path.Combine(Path.GetTempPath(), "archive-test.txt");
-            foreach (string file in new[] { csv, xml, txt })
-                File.Delete(file);
+            string folder = Ui.SaveFolder();
+            string csv = Path.Combine(folder, "archive.csv"), xml = Path.Combine(folder, "archive.xml"), txt = Path.Combine(folder, "archive.txt");
             Ui.Post(page, () => Ui.Field<ToolStripSplitButton>(page, "toolStripButtonSaveCsv").PerformButtonClick());
             Ui.SaveAs(csv);
             Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLastToXML").PerformClick());

@@ -124,7 +124,7 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void TypeChoiceClampsTheSizeIntoTheTypeRange()
+        public void TypeChoiceClampsTheSizeAndASizeOutOfRangeIsRefused()
         {
             Ui.Post(tp.Control, () =>
             {
@@ -137,6 +137,14 @@ namespace InterFacePoint.Tests
             Ui.WaitFor(() => tp.Params[11].TypeData == "DATE");
             Assert.Equal(3, tp.Params[11].countBytesData);
             Ui.Run(() => { tp.Params[11].TypeData = "U"; tp.Params[11].countBytesData = 4; });
+
+            // A byte count outside the type's range is refused with a message. Mono's grid raises no
+            // CellValidating here, so the test raises it as .NET does on leaving the cell.
+            DataGridViewCellValidatingEventArgs tooLong = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object[] { Column("КоличкствоБайтColumn"), 11, "9" }, null);
+            Ui.Post(tp.Control, () => Ui.Call(tp.Control, "dataGridViewParams_CellValidating", Grid, tooLong));
+            Assert.Contains("1..8", Ui.WaitMessage("Значение этой ячейки должно лежать в пределах"));
+            Ui.WaitFor(() => tooLong.Cancel);
         }
 
         [Fact]
@@ -214,9 +222,8 @@ namespace InterFacePoint.Tests
                 Assert.Equal(3, Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Columns.Count));
 
                 // All records saved as XML and as text through the save button's menu.
-                string xml = Path.Combine(Path.GetTempPath(), "all-records.xml"), txt = Path.Combine(Path.GetTempPath(), "all-records.txt");
-                File.Delete(xml);
-                File.Delete(txt);
+                string folder = Ui.SaveFolder();
+                string xml = Path.Combine(folder, "all-records.xml"), txt = Path.Combine(folder, "all-records.txt");
                 Ui.Post(archive, () => Ui.Field<ToolStripMenuItem>(archive, "toolStripMenuItemSaveAllToXML").PerformClick());
                 Ui.SaveAs(xml);
                 Ui.Post(archive, () => Ui.Field<ToolStripMenuItem>(archive, "toolStripMenuItemSaveAllToTXT").PerformClick());

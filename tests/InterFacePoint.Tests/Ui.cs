@@ -201,6 +201,17 @@ namespace InterFacePoint.Tests
         }
 
         /// <summary>
+        /// An empty folder for files saved through dialogs. Mono's file dialog opens in the last
+        /// folder used and lists it first, which takes long in a crowded one such as /tmp.
+        /// </summary>
+        public static string SaveFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "ivt-tests-saved");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            return Directory.CreateDirectory(folder).FullName;
+        }
+
+        /// <summary>
         /// Answers the next file dialog with the given path, as a user types it and presses Save.
         /// </summary>
         public static void SaveAs(string path)
