@@ -66,8 +66,7 @@ namespace InterFacePoint.Tests
             Assert.InRange(humidity, 1, 99);
 
             device.SetParam(6, new byte[] { 15, 2, 0 });
-            while (device.GetCountAsyncReq() > 0)
-                System.Threading.Thread.Sleep(20);
+            Ui.WaitIdle(device);
             device.GetParam(6);
             object[] delay = events.Next("Param");
             Assert.Equal(6, delay[1]);

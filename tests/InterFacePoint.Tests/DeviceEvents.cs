@@ -16,8 +16,8 @@ namespace InterFacePoint.Tests
         public readonly BlockingCollection<object[]> Received = new BlockingCollection<object[]>();
 
         /// <summary>
-        /// Makes the control on the tests' one UI thread: Mono's X11 driver hangs a UI thread now
-        /// and then while a second one runs its own message loop.
+        /// Makes the control on the tests' one UI thread: while a second UI thread ran its own
+        /// message loop here, Mono's X11 driver was seen to leave the first one stuck.
         /// </summary>
         public static DeviceEvents Start()
         {

@@ -26,8 +26,22 @@ namespace InterFacePoint.Tests
                 Ui.Field<ToolStripTextBox>(main, "toolStripTextBoxAddress").Text = DeviceEvents.Address.ToString();
             });
             Ui.Click(main, "toolStripButtonAddDevice_Click");
-            page = Ui.Run(() => (GUIdevice)Ui.Field<TabControl>(main, "tabControlDevices").TabPages[0].Controls[0]);
+            page = FirstPage(main);
             return main;
+        }
+
+        static GUIdevice FirstPage(FormMain main)
+        {
+            return Ui.Run(() => (GUIdevice)Ui.Field<TabControl>(main, "tabControlDevices").TabPages[0].Controls[0]);
+        }
+
+        /// <summary>Asks the page for every parameter and waits until each row shows its value.</summary>
+        static DataSetParamView ReadAll(GUIdevice page)
+        {
+            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
+            Ui.Click(page, "toolStripButtonReloadAll_Click");
+            Ui.WaitFor(() => view.Параметры.Count == 6 && view.Параметры.Rows.Cast<DataSetParamView.ПараметрыRow>().All(r => !string.IsNullOrEmpty(r.Данные)));
+            return view;
         }
 
         [Fact]
@@ -40,9 +54,7 @@ namespace InterFacePoint.Tests
             Assert.True(Ui.Run(() => page.isStartedMesure()));
             // Humidity is ticked for the general graph.
             Ui.Run(() => Ui.Field<CheckedListBox>(page, "checkedListBoxMainGraph").SetItemChecked(0, true));
-            Ui.Click(page, "toolStripButtonReloadAll_Click");
-            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
-            Ui.WaitFor(() => view.Параметры.Count == 6 && view.Параметры.Rows.Cast<DataSetParamView.ПараметрыRow>().All(r => !string.IsNullOrEmpty(r.Данные)));
+            DataSetParamView view = ReadAll(page);
             ZedGraph.CurveList general = Ui.Field<ZedGraph.ZedGraphControl>(Ui.Field<FormGeneralGraphic>(main, "formGeneralGraphic"), "zedGraphControl").GraphPane.CurveList;
             Assert.Equal("Влажность ID:" + DeviceEvents.Address + " " + DeviceEvents.Port, Ui.Run(() => general.Single().Label.Text));
             Assert.True(Ui.Run(() => general[0].Points.Count) > 0);
@@ -129,7 +141,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => { period.Text = "00:00:25"; if (wasCircular) toEnd.Checked = true; else circular.Checked = true; });
                 Ui.Click(page, "buttonWriteArchiveOption_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => { period.Text = ""; circular.Checked = false; toEnd.Checked = false; });
                 Ui.Click(page, "buttonReadArchiveOption_Click");
                 Ui.WaitFor(() => period.Text.Length > 0 && (circular.Checked || toEnd.Checked));
@@ -140,7 +152,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => { period.Text = before; if (wasCircular) circular.Checked = true; else toEnd.Checked = true; });
                 Ui.Click(page, "buttonWriteArchiveOption_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => main.Close());
             }
         }
@@ -165,7 +177,7 @@ namespace InterFacePoint.Tests
             Ui.Run(() => main.Close());
 
             FormMain again = Ui.Show(() => new FormMain());
-            page = Ui.Run(() => (GUIdevice)Ui.Field<TabControl>(again, "tabControlDevices").TabPages[0].Controls[0]);
+            page = FirstPage(again);
             view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
             Assert.False(Ui.Run(() => view.Параметры[1].Обновлять));
             Assert.True(Ui.Run(() => view.Параметры[2].Обновлять));
@@ -208,11 +220,6 @@ namespace InterFacePoint.Tests
             Ui.Run(() => main.Close());
         }
 
-        static void WaitIdle(GUIdevice page)
-        {
-            Ui.WaitFor(() => Ui.Field<CommandDevice>(page, "device").GetCountAsyncReq() == 0);
-        }
-
         [Fact]
         public void DisplaySettingsAreSavedAndReadBack()
         {
@@ -231,7 +238,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => { mode.SelectedIndex = 2; shown.SelectedIndex = 3; on.Text = "09:30"; });
                 Ui.Click(page, "buttonSave_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => { mode.SelectedIndex = -1; shown.SelectedIndex = -1; on.Text = ""; });
                 Ui.Click(page, "buttonReloadOPtion_Click");
                 Ui.WaitFor(() => mode.SelectedIndex == 2 && on.Text.Length > 0);
@@ -242,7 +249,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => { mode.SelectedIndex = before[0]; shown.SelectedIndex = before[1]; on.Text = onBefore; });
                 Ui.Click(page, "buttonSave_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => main.Close());
             }
         }
@@ -253,9 +260,7 @@ namespace InterFacePoint.Tests
             GUIdevice page;
             FormMain main = OpenWithDevice(out page);
             DataGridView grid = Ui.Field<DataGridView>(page, "dataGridViewParams");
-            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
-            Ui.Click(page, "toolStripButtonReloadAll_Click");
-            Ui.WaitFor(() => view.Параметры.Rows.Cast<DataSetParamView.ПараметрыRow>().All(r => !string.IsNullOrEmpty(r.Данные)));
+            DataSetParamView view = ReadAll(page);
             // The extremes and the clock are given back to the device at the end, for the other tests.
             object[] cache = Ui.Field<object[]>(page, "cacheData");
             byte[][] extremes = Ui.Run(() => new[] { 1, 3 }.Select(r =>
@@ -270,8 +275,7 @@ namespace InterFacePoint.Tests
                 foreach (int row in new[] { 1, 3 })
                 {
                     Ui.Post(page, () => { grid.CurrentCell = grid.Rows[row].Cells[2]; grid.BeginEdit(true); });
-                    FormChangeTandRH edit = null;
-                    Ui.WaitFor(() => (edit = Application.OpenForms.OfType<FormChangeTandRH>().FirstOrDefault(f => f.Visible)) != null);
+                    FormChangeTandRH edit = Ui.WaitForm<FormChangeTandRH>();
                     Assert.Equal(Ui.Run(() => view.Параметры[row].Данные), Ui.Run(() => Ui.Field<Label>(edit, "labelText").Text));
                     Ui.Run(() =>
                     {
@@ -279,7 +283,7 @@ namespace InterFacePoint.Tests
                         Ui.Field<NumericUpDown>(edit, "numericUpDownT").Value = -7.5m;
                         Ui.Field<Button>(edit, "buttonOk").PerformClick();
                     });
-                    WaitIdle(page);
+                    Ui.WaitIdle(page.GetDevicePtr());
                     Ui.Click(page, "toolStripButtonReloadAll_Click");
                     string expected = string.Format(row == 1 ? "RH(min)={0:N1}% T={1:N1}°C" : "T(min)={1:N1}°C RH={0:N1}%", 12.5, -7.5);
                     Ui.WaitFor(() => view.Параметры[row].Данные == expected);
@@ -287,11 +291,10 @@ namespace InterFacePoint.Tests
 
                 DateTime set = new DateTime(2030, 5, 6, 7, 8, 9);
                 Ui.Post(page, () => { grid.CurrentCell = grid.Rows[5].Cells[2]; grid.BeginEdit(true); });
-                FormDateTime clock = null;
-                Ui.WaitFor(() => (clock = Application.OpenForms.OfType<FormDateTime>().FirstOrDefault(f => f.Visible)) != null);
+                FormDateTime clock = Ui.WaitForm<FormDateTime>();
                 Ui.Run(() => { clock.currentDateTime = set; Ui.Field<Button>(clock, "buttonOk").PerformClick(); });
                 // The page reads the clock back at once, but its requests may overtake each other.
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Click(page, "toolStripButtonReloadAll_Click");
                 Ui.WaitFor(() => DateTime.Parse(view.Параметры[5].Данные).Year == 2030);
                 Assert.InRange(DateTime.Parse(Ui.Run(() => view.Параметры[5].Данные)), set, set.AddMinutes(1));
@@ -302,7 +305,7 @@ namespace InterFacePoint.Tests
                 device.SetParam(1, extremes[0]);
                 device.SetParam(3, extremes[1]);
                 device.SetParam(5, ValueObject.ConvertFromDateTime(DateTime.Now));
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => main.Close());
             }
         }
@@ -318,7 +321,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => address.Value = DeviceEvents.Address + 3);
                 Ui.Click(page, "buttonSetNetAddr_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Assert.Equal(DeviceEvents.Address + 3, Ui.Run(() => page.GetDevicePtr().CurrentID));
                 Assert.Equal(DeviceEvents.Address + 3, Ui.Run(() => Ui.Field<OptionDataSet.НастройкиRow>(page, "options").ID));
                 Ui.Click(page, "toolStripButtonReloadAll_Click");
@@ -328,7 +331,7 @@ namespace InterFacePoint.Tests
             {
                 Ui.Run(() => address.Value = DeviceEvents.Address);
                 Ui.Click(page, "buttonSetNetAddr_Click");
-                WaitIdle(page);
+                Ui.WaitIdle(page.GetDevicePtr());
                 Ui.Run(() => main.Close());
             }
         }

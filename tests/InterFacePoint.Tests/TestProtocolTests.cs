@@ -41,7 +41,7 @@ namespace InterFacePoint.Tests
         /// <summary>Reads parameter n again and waits for the new value.</summary>
         public ValueObject Read(int n)
         {
-            Ui.WaitFor(() => Device.GetCountAsyncReq() == 0);
+            Ui.WaitIdle(Device);
             object before = Values[n] == null ? null : Values[n].DataValue;
             Ui.Run(() => { if (Values[n] != null) Values[n]._DataValue = null; });
             Device.GetParam(n);
@@ -156,8 +156,7 @@ namespace InterFacePoint.Tests
                 Grid.CurrentCell = Grid.Rows[7].Cells[0];
                 Ui.Click(tp.Control, "toolStripButtonProperty_Click");
             });
-            FormCreateStructData define = null;
-            Ui.WaitFor(() => (define = Application.OpenForms.OfType<FormCreateStructData>().FirstOrDefault()) != null);
+            FormCreateStructData define = Ui.WaitForm<FormCreateStructData>();
             Ui.Click(define, "toolStripButtonAdd_Click");
             Ui.Click(define, "buttonOk_Click");
             Ui.WaitFor(() => tp.Params[7].fields.Length == 3);
@@ -171,8 +170,7 @@ namespace InterFacePoint.Tests
                 Grid.CurrentCell = Grid.Rows[7].Cells[Column("ЗначениеColumn")];
                 Grid.BeginEdit(true);
             });
-            FormForEditStructValues edit = null;
-            Ui.WaitFor(() => (edit = Application.OpenForms.OfType<FormForEditStructValues>().FirstOrDefault()) != null);
+            FormForEditStructValues edit = Ui.WaitForm<FormForEditStructValues>();
             Ui.Post(edit, () =>
             {
                 DataGridView fields = Ui.Field<DataGridView>(edit, "dataGridViewFields");
@@ -197,14 +195,13 @@ namespace InterFacePoint.Tests
                 Grid.CurrentCell = Grid.Rows[13].Cells[0];
                 Ui.Click(tp.Control, "toolStripButtonDownLoadArhive_Click");
             });
-            FormGetArchive archive = null;
-            Ui.WaitFor(() => (archive = Application.OpenForms.OfType<FormGetArchive>().FirstOrDefault()) != null);
+            FormGetArchive archive = Ui.WaitForm<FormGetArchive>();
             try
             {
                 ToolStripButton mode = Ui.Field<ToolStripButton>(archive, "toolStripButtonModeWrite");
                 Ui.WaitFor(() => mode.Enabled && Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text.StartsWith("Занято памяти: "));
                 Assert.EndsWith("/2400", Ui.Run(() => Ui.Field<ToolStripStatusLabel>(archive, "toolStripStatusLabelMemoryText").Text));
-                Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+                Ui.WaitIdle(tp.Device);
 
                 // The recording mode button writes the circular bit; the device's flags are read
                 // back once the window's requests are done, then set back.
@@ -213,7 +210,7 @@ namespace InterFacePoint.Tests
                 Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0 && mode.Enabled);
                 Assert.Equal(circular ? 0 : 1, ((byte[])tp.Read(10).DataValue)[0] & 1);
                 tp.Device.SetParam(10, new byte[] { (byte)(circular ? 1 : 0) });
-                Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+                Ui.WaitIdle(tp.Device);
                 ToolStripButton all = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadAll");
                 Ui.Post(archive, () => all.PerformClick());
                 Assert.Contains("успешно", Ui.WaitMessage("Считывание архива завершено"));
@@ -254,7 +251,7 @@ namespace InterFacePoint.Tests
         {
             Ui.Run(() => tp.Params[15].AtrParam.isCanWrite = false);
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
-            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.WaitIdle(tp.Device);
             Ui.Run(() => tp.Device.atributes[15].isCanWrite = true);
             Ui.Click(tp.Control, "toolStripButton1_Click");
             Ui.WaitFor(() => !tp.Device.atributes[15].isCanWrite);
@@ -272,7 +269,7 @@ namespace InterFacePoint.Tests
             });
             Ui.Click(tp.Control, "buttonChangePasword_Click");
             Ui.Click(tp.Control, "buttonModifyPassword_Click");
-            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.WaitIdle(tp.Device);
             Assert.True(tp.Device.isHavesPassword[1]);
             Ui.Run(() => tp.Box("textBoxPassword").Text = "4321");
             Ui.Click(tp.Control, "buttonChangePasword_Click");
@@ -283,7 +280,7 @@ namespace InterFacePoint.Tests
             Ui.Click(tp.Control, "buttonModifyPassword_Click");
             Ui.Run(() => Ui.Field<ComboBox>(tp.Control, "comboBoxLavelAccess").SelectedIndex = 0);
             Ui.Click(tp.Control, "buttonChangePasword_Click");
-            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.WaitIdle(tp.Device);
             Assert.False(tp.Device.isHavesPassword[1]);
         }
 
@@ -292,7 +289,7 @@ namespace InterFacePoint.Tests
         {
             Ui.Run(() => tp.Box("textBoxTimeToLock").Text = "7");
             Ui.Click(tp.Control, "buttonWriteTimeToLock_Click");
-            Ui.WaitFor(() => tp.Device.GetCountAsyncReq() == 0);
+            Ui.WaitIdle(tp.Device);
             Ui.Run(() => tp.Box("textBoxTimeToLock").Text = "");
             Ui.Click(tp.Control, "buttonReadTimeToLock_Click");
             Ui.WaitFor(() => tp.Box("textBoxTimeToLock").Text == "7");

@@ -200,6 +200,20 @@ namespace InterFacePoint.Tests
             Call(o, handler, sender, EventArgs.Empty);
         }
 
+        /// <summary>Waits until a form of type T (that which picks, if given) is shown.</summary>
+        public static T WaitForm<T>(Func<T, bool> which = null) where T : Form
+        {
+            T form = null;
+            WaitFor(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)))) != null);
+            return form;
+        }
+
+        /// <summary>Waits until the device has no request left.</summary>
+        public static void WaitIdle(CommandDevice device)
+        {
+            WaitFor(() => device.GetCountAsyncReq() == 0);
+        }
+
         /// <summary>
         /// An empty folder for files saved through dialogs. Mono's file dialog opens in the last
         /// folder used and lists it first, which takes long in a crowded one such as /tmp.
@@ -216,8 +230,7 @@ namespace InterFacePoint.Tests
         /// </summary>
         public static void SaveAs(string path)
         {
-            Form dialog = null;
-            WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm")) != null);
+            Form dialog = WaitForm<Form>(f => f.GetType().Name == "DialogForm");
             CommonDialog owner = Field<CommonDialog>(dialog, "owner");
             Run(() =>
             {
