@@ -188,7 +188,7 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void ArchiveWindowShowsMemoryDownloadsSavesResetsAndClearsRecords()
+        public void ArchiveWindowShowsMemoryDownloadsLastAndAllSavesResetsAndClearsRecords()
         {
             Ui.Run(() =>
             {
@@ -217,6 +217,10 @@ namespace InterFacePoint.Tests
                 int records = Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Rows.Count);
                 Assert.InRange(records, 1, 200);
                 Assert.Equal(3, Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewAllData").Columns.Count));
+                ToolStripButton last = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadLast");
+                Ui.Post(archive, () => last.PerformClick());
+                Ui.WaitMessage("Считывание архива завершено");
+                Assert.InRange(Ui.Run(() => Ui.Field<DataGridView>(archive, "dataGridViewDataLastData").Rows.Count), 1, 200);
 
                 // All records saved as XML and as text through the save button's menu.
                 string folder = Ui.SaveFolder();
@@ -308,17 +312,68 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void NetworkAddressChangeMovesTheDevice()
+        public void SpeedAndNetworkAddressChangeMoveTheDevice()
         {
+            ComboBox speed = Ui.Field<ComboBox>(tp.Control, "comboBoxBaudRate");
+            Ui.Run(() => speed.SelectedIndex = 3);
+            Ui.Click(tp.Control, "buttonChange_Click");
+            Ui.WaitFor(() => tp.Device.BaudRate == 9600);
             Ui.Run(() => tp.Box("textBoxNetID").Text = "7");
             Ui.Click(tp.Control, "buttonChangeNetID_Click");
             Ui.WaitFor(() => tp.Device.CurrentID == 7);
+            Assert.Equal(7UL, tp.Read(20).DataValue);
+            Ui.Run(() => speed.SelectedIndex = 4);
             Ui.Click(tp.Control, "buttonChange_Click");
             Ui.Run(() => tp.Box("textBoxNetID").Text = DeviceEvents.Address.ToString());
             Ui.Click(tp.Control, "buttonChangeNetID_Click");
             Ui.WaitFor(() => tp.Device.CurrentID == DeviceEvents.Address);
             Assert.Equal(19200, tp.Device.BaudRate);
             Assert.Equal((ulong)DeviceEvents.Address, tp.Read(20).DataValue);
+        }
+
+        /// <summary>
+        /// Types a period into the row's timer cell. Mono's grid raises no CellParsing, so an empty
+        /// cell fails there as a double; the test raises it as .NET's grid does and commits its value.
+        /// </summary>
+        void TypeTimer(int row, string period)
+        {
+            Ui.Run(() =>
+            {
+                DataGridViewCell cell = Grid.Rows[row].Cells[Column("ТАймерColumn")];
+                Grid.CurrentCell = cell;
+                Grid.BeginEdit(true);
+                Grid.EditingControl.Text = period;
+                DataGridViewCellParsingEventArgs e = new DataGridViewCellParsingEventArgs(row, cell.ColumnIndex, period, typeof(double), cell.InheritedStyle);
+                Ui.Call(tp.Control, "dataGridViewParams_CellParsing", Grid, e);
+                if (!e.ParsingApplied)
+                    Grid.EndEdit();
+                else
+                {
+                    Grid.CancelEdit();
+                    cell.Value = e.Value;
+                }
+            });
+        }
+
+        /// <summary>
+        /// A period typed into a row's timer cell makes the row read itself; an empty cell stops it.
+        /// Each reply plots the count of pending requests.
+        /// </summary>
+        [Fact]
+        public void TimerCellRefreshesTheRowAndEachReplyIsPlotted()
+        {
+            ZedGraph.CurveItem pending = Ui.Run(() => ((ZedGraph.ZedGraphControl)Ui.Field<Control>(tp.Control, "graphicControl").Controls[0]).GraphPane.CurveList[0]);
+            int points = Ui.Run(() => pending.Points.Count);
+            TypeTimer(12, "300");
+            for (int i = 0; i < 2; i++)
+            {
+                Ui.Run(() => { if (tp.Values[12] != null) tp.Values[12]._DataValue = null; });
+                Ui.WaitFor(() => tp.Values[12] != null && tp.Values[12].DataValue != null, 5);
+            }
+            TypeTimer(12, "");
+            Assert.Equal(0, tp.Params[12].ПериодОбновления);
+            Assert.False(tp.Params[12].TimerRefreshData.Enabled);
+            Assert.True(Ui.Run(() => pending.Points.Count) >= points + 2);
         }
 
         [Fact]
