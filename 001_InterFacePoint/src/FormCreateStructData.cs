@@ -33,7 +33,7 @@ namespace InterFacePoint
                 int desiredCount;
                 // Text that fails to parse becomes 0 and is checked against the range like any
                 // other value.
-                Int32.TryParse((string)e.FormattedValue, out desiredCount);
+                Int32.TryParse(Convert.ToString(e.FormattedValue), out desiredCount);
                 БазаДанных.ТаблицаТиповRow row = tableTypes.FindByKey(field.TypeData);
                 if (desiredCount > row.MaxValue || desiredCount < row.MinValue)
                 {

@@ -645,7 +645,6 @@ namespace InterFacePoint
             this.ИмяColumn.DataPropertyName = "Имя";
             this.ИмяColumn.HeaderText = "Имя";
             this.ИмяColumn.Name = "ИмяColumn";
-            this.ИмяColumn.ReadOnly = true;
             // 
             // ИзменяемыйColumn
             // 
@@ -657,7 +656,6 @@ namespace InterFacePoint
             this.ИзменяемыйColumn.DefaultCellStyle = dataGridViewCellStyle1;
             this.ИзменяемыйColumn.HeaderText = "Изменяемый";
             this.ИзменяемыйColumn.Name = "ИзменяемыйColumn";
-            this.ИзменяемыйColumn.ReadOnly = true;
             this.ИзменяемыйColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ИзменяемыйColumn.Width = 5;
             // 
@@ -671,7 +669,6 @@ namespace InterFacePoint
             this.ЧтениеColumn.DefaultCellStyle = dataGridViewCellStyle2;
             this.ЧтениеColumn.HeaderText = "Чтение";
             this.ЧтениеColumn.Name = "ЧтениеColumn";
-            this.ЧтениеColumn.ReadOnly = true;
             this.ЧтениеColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.ЧтениеColumn.Width = 5;
             // 
@@ -685,7 +682,6 @@ namespace InterFacePoint
             this.УровеньColumn.DefaultCellStyle = dataGridViewCellStyle3;
             this.УровеньColumn.HeaderText = "Уровень";
             this.УровеньColumn.Name = "УровеньColumn";
-            this.УровеньColumn.ReadOnly = true;
             this.УровеньColumn.Width = 5;
             // 
             // ТАймерColumn

@@ -770,9 +770,10 @@ namespace InterFacePoint
                 int newValue;
                 // Text that does not parse counts as 0 and is checked against the range like any
                 // number.
-                int.TryParse((string)e.FormattedValue, out newValue);
+                int.TryParse(Convert.ToString(e.FormattedValue), out newValue);
 
                 БазаДанных.ТаблицаТиповRow t = tableTypes.FindByKey(tmp.TypeData);
+                if (t == null) return;
 
                 if (newValue > t.MaxValue || newValue < t.MinValue)
                 {
@@ -791,9 +792,10 @@ namespace InterFacePoint
                 if (tmp == null) return;
 
                 БазаДанных.ТаблицаТиповRow t = tableTypes.FindByKey(tmp.TypeData);
-                // The size edit is cancelled for fixed-size or complex types. A type that already
-                // has fields opens the structure editor instead.
-                if (t.MaxValue == t.MinValue || t.isComplex)
+                // The size edit is cancelled with no type (the check below tells why), for
+                // fixed-size or complex types. A type that already has fields opens the structure
+                // editor instead.
+                if (t == null || t.MaxValue == t.MinValue || t.isComplex)
                     e.Cancel = true;
 
                 if (tmp.fields != null)

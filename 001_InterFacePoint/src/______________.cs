@@ -137,9 +137,9 @@ namespace InterFacePoint
             }
             else
             {
-                // Probing moves to the next single address while it stays below the upper bound
+                // Probing moves to the next single address until it has probed the upper bound
                 // from the form.
-                if (arrayRange[0] + 1 < Convert.ToUInt16(textBoxTo.Text))
+                if (arrayRange[0] + 1 <= Convert.ToUInt16(textBoxTo.Text))
                 {
                     device.GetIsHaveDeviceInRange((ushort)(arrayRange[0] + 1), (ushort)(arrayRange[0] + 1));
                 }

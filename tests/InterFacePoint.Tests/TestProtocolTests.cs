@@ -124,7 +124,7 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void TypeChoiceClampsTheSizeAndASizeOutOfRangeIsRefused()
+        public void TypeChoiceClampsTheSizeAndATypedSizeKeepsToTheTypesRange()
         {
             Ui.Post(tp.Control, () =>
             {
@@ -138,13 +138,22 @@ namespace InterFacePoint.Tests
             Assert.Equal(3, tp.Params[11].countBytesData);
             Ui.Run(() => { tp.Params[11].TypeData = "U"; tp.Params[11].countBytesData = 4; });
 
-            // A byte count outside the type's range is refused with a message. Mono's grid raises no
-            // CellValidating here, so the test raises it as .NET does on leaving the cell.
-            DataGridViewCellValidatingEventArgs tooLong = (DataGridViewCellValidatingEventArgs)Activator.CreateInstance(typeof(DataGridViewCellValidatingEventArgs),
-                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new object[] { Column("КоличкствоБайтColumn"), 11, "9" }, null);
-            Ui.Post(tp.Control, () => Ui.Call(tp.Control, "dataGridViewParams_CellValidating", Grid, tooLong));
+            // A byte count typed outside the type's range is refused with a message, one within it
+            // is kept.
+            int size = Column("КоличкствоБайтColumn");
+            bool refused = false;
+            Ui.Post(tp.Control, () => refused = !Ui.Type(Grid, 11, size, "9"));
             Assert.Contains("1..8", Ui.WaitMessage("Значение этой ячейки должно лежать в пределах"));
-            Ui.WaitFor(() => tooLong.Cancel);
+            Ui.WaitFor(() => refused);
+            Assert.True(Ui.Run(() => Ui.Type(Grid, 11, size, "2")));
+            Assert.Equal(2, tp.Params[11].countBytesData);
+            Ui.Run(() => tp.Params[11].countBytesData = 4);
+
+            // A row with no type asks for one before its size, and the program goes on.
+            Ui.Post(tp.Control, () => Ui.Type(Grid, 15, size, "2"));
+            Ui.WaitMessage("Сначала укажите тип данных");
+            Ui.WaitFor(() => !Grid.IsCurrentCellInEditMode);
+            Assert.Equal(0, tp.Params[15].countBytesData);
         }
 
         [Fact]
@@ -158,9 +167,17 @@ namespace InterFacePoint.Tests
             });
             FormCreateStructData define = Ui.WaitForm<FormCreateStructData>();
             Ui.Click(define, "toolStripButtonAdd_Click");
+            // The new field's size is typed: out of its type's range refused, within it kept.
+            DataGridView fieldGrid = Ui.Field<DataGridView>(define, "dataGridView1");
+            int fieldSize = Ui.Field<DataGridViewColumn>(define, "КоличествоБайтColumn").Index;
+            bool refused = false;
+            Ui.Post(define, () => refused = !Ui.Type(fieldGrid, 2, fieldSize, "9"));
+            Ui.WaitMessage("Значение этой ячейки должно лежать в пределах:1..8");
+            Ui.WaitFor(() => refused);
+            Assert.True(Ui.Run(() => Ui.Type(fieldGrid, 2, fieldSize, "2")));
             Ui.Click(define, "buttonOk_Click");
             Ui.WaitFor(() => tp.Params[7].fields.Length == 3);
-            Assert.Equal(3 + 3 + 1, tp.Params[7].countBytesData);
+            Assert.Equal(3 + 3 + 2, tp.Params[7].countBytesData);
             Assert.Equal("U", tp.Params[7].fields[2].TypeData);
             Ui.Run(() => { tp.Params[7].fields = before; tp.Params[7].countBytesData = 6; });
 
@@ -171,14 +188,7 @@ namespace InterFacePoint.Tests
                 Grid.BeginEdit(true);
             });
             FormForEditStructValues edit = Ui.WaitForm<FormForEditStructValues>();
-            Ui.Post(edit, () =>
-            {
-                DataGridView fields = Ui.Field<DataGridView>(edit, "dataGridViewFields");
-                fields.CurrentCell = fields.Rows[1].Cells[1];
-                fields.BeginEdit(true);
-                fields.EditingControl.Text = "21:45:00";
-                fields.EndEdit();
-            });
+            Ui.Post(edit, () => Ui.Type(Ui.Field<DataGridView>(edit, "dataGridViewFields"), 1, 1, "21:45:00"));
             Ui.WaitMessage("Мгновенная");
             DateTime off = DateTime.MinValue;
             for (int i = 0; i < 20 && off.TimeOfDay != new TimeSpan(21, 45, 0); i++)
@@ -251,15 +261,27 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void AttributesAreWrittenBack()
+        public void AttributesChangedInTheGridAreWrittenBack()
         {
-            Ui.Run(() => tp.Params[15].AtrParam.isCanWrite = false);
+            Ui.Run(() =>
+            {
+                // The attribute columns are edited as the user does: the cell's own edit, refused
+                // while the column is read-only.
+                Grid.CurrentCell = Grid.Rows[15].Cells[Column("ИзменяемыйColumn")];
+                Assert.True(Grid.BeginEdit(false));
+                ((IDataGridViewEditingCell)Grid.CurrentCell).EditingCellFormattedValue = false;
+                Grid.EndEdit();
+                Grid.CurrentCell = Grid.Rows[16].Cells[Column("УровеньColumn")];
+                Assert.True(Grid.BeginEdit(true));
+                Grid.EditingControl.Text = "2";
+                Grid.EndEdit();
+            });
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
             Ui.WaitIdle(tp.Device);
-            Ui.Run(() => tp.Device.atributes[15].isCanWrite = true);
+            Ui.Run(() => { tp.Device.atributes[15].isCanWrite = true; tp.Device.atributes[16].levelPriority = 0; });
             Ui.Click(tp.Control, "toolStripButton1_Click");
-            Ui.WaitFor(() => !tp.Device.atributes[15].isCanWrite);
-            Ui.Run(() => tp.Params[15].AtrParam.isCanWrite = true);
+            Ui.WaitFor(() => !tp.Device.atributes[15].isCanWrite && tp.Device.atributes[16].levelPriority == 2);
+            Ui.Run(() => { tp.Params[15].AtrParam.isCanWrite = true; tp.Params[16].AtrParam.levelPriority = 0; });
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
         }
 
@@ -445,9 +467,10 @@ namespace InterFacePoint.Tests
                     ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
                     CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
                     speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
-                    // A silent range costs the device's retries (some 6 s), so the range is short.
-                    Ui.Field<TextBox>(search, "textBoxFrom").Text = DeviceEvents.Address.ToString();
-                    Ui.Field<TextBox>(search, "textBoxTo").Text = (DeviceEvents.Address + 2).ToString();
+                    // A silent range costs the device's retries (some 6 s), so the range is short;
+                    // its upper bound is the device's address.
+                    Ui.Field<TextBox>(search, "textBoxFrom").Text = (DeviceEvents.Address - 1).ToString();
+                    Ui.Field<TextBox>(search, "textBoxTo").Text = DeviceEvents.Address.ToString();
                     Ui.Field<RadioButton>(search, mode).Checked = true;
                 });
                 Ui.Post(search, () => Ui.Click(search, "ButtonПоиск_Click"));

@@ -200,6 +200,19 @@ namespace InterFacePoint.Tests
             Call(o, handler, sender, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Types text into a grid's cell through the grid's own edit, as the user does; gives what
+        /// ending the edit gives (false when it is refused).
+        /// </summary>
+        public static bool Type(DataGridView grid, int row, int column, string text)
+        {
+            // A cell whose edit was refused is still current and in edit, and is typed into again.
+            if (grid.CurrentCell != grid.Rows[row].Cells[column]) grid.CurrentCell = grid.Rows[row].Cells[column];
+            if (!grid.IsCurrentCellInEditMode && !grid.BeginEdit(true)) return false;
+            grid.EditingControl.Text = text;
+            return grid.EndEdit();
+        }
+
         /// <summary>Waits until a form of type T (that which picks, if given) is shown.</summary>
         public static T WaitForm<T>(Func<T, bool> which = null) where T : Form
         {
