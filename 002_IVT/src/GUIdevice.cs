@@ -1114,7 +1114,7 @@ namespace IVT
         //фиксирует ввод которые были до этого момента в формах
         public void endEdit()
         {
-            dataGridViewArchive.EndEdit();
+            dataGridViewParams.EndEdit();
             параметрыBindingSource.EndEdit();
         }
 

@@ -158,29 +158,29 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
-        public void PollingAsksOnlyTheCheckedRowsAndTheFlagsAreKept()
+        public void TickChangedJustBeforeClosingIsKeptAndTheRowIsNotPolled()
         {
             GUIdevice page;
             FormMain main = OpenWithDevice(out page);
             DataGridView grid = Ui.Field<DataGridView>(page, "dataGridViewParams");
-            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
-            // The user unticks "Обновлять" on the row of the minimum humidity.
+            // The user unticks "Обновлять" on the row of the minimum humidity and closes the window
+            // without leaving the cell.
             Ui.Run(() =>
             {
                 grid.CurrentCell = grid.Rows[1].Cells[1];
-                grid.Rows[1].Cells[1].Value = false;
-                grid.EndEdit();
+                Assert.True(grid.BeginEdit(false));
+                ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = false;
+                main.Close();
             });
-            Ui.Click(page, "toolStripButtonReload_Click");
-            Ui.WaitFor(() => view.Параметры[5].Данные != null && view.Параметры[5].Данные.Length > 0);
-            Assert.True(Ui.Run(() => view.Параметры[1].Данные == null || view.Параметры[1].Данные.Length == 0));
-            Ui.Run(() => main.Close());
 
             FormMain again = Ui.Show(() => new FormMain());
             page = FirstPage(again);
-            view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
+            DataSetParamView view = Ui.Field<DataSetParamView>(page, "dataSetParamView");
             Assert.False(Ui.Run(() => view.Параметры[1].Обновлять));
             Assert.True(Ui.Run(() => view.Параметры[2].Обновлять));
+            Ui.Click(page, "toolStripButtonReload_Click");
+            Ui.WaitFor(() => view.Параметры[5].Данные != null && view.Параметры[5].Данные.Length > 0);
+            Assert.True(Ui.Run(() => view.Параметры[1].Данные == null || view.Параметры[1].Данные.Length == 0));
             Ui.Run(() => again.Close());
         }
 
