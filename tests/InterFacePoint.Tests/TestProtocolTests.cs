@@ -221,6 +221,10 @@ namespace InterFacePoint.Tests
                 Assert.Equal(circular ? 0 : 1, ((byte[])tp.Read(10).DataValue)[0] & 1);
                 tp.Device.SetParam(10, new byte[] { (byte)(circular ? 1 : 0) });
                 Ui.WaitIdle(tp.Device);
+                // Reading every parameter (another test) moves the read pointers past the records
+                // made so far, so they are set back to the start first.
+                Ui.Post(archive, () => Ui.Click(archive, "toolStripButtonReset_Click"));
+                Ui.WaitMessage("Указатель считанных данных перемещён на начало");
                 ToolStripButton all = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadAll");
                 Ui.Post(archive, () => all.PerformClick());
                 Assert.Contains("успешно", Ui.WaitMessage("Считывание архива завершено"));
