@@ -275,10 +275,7 @@ namespace InterFacePoint.Tests
                 Assert.True(Grid.BeginEdit(false));
                 ((IDataGridViewEditingCell)Grid.CurrentCell).EditingCellFormattedValue = false;
                 Grid.EndEdit();
-                Grid.CurrentCell = Grid.Rows[16].Cells[Column("УровеньColumn")];
-                Assert.True(Grid.BeginEdit(true));
-                Grid.EditingControl.Text = "2";
-                Grid.EndEdit();
+                Assert.True(Ui.Type(Grid, 16, Column("УровеньColumn"), "2"));
             });
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
             Ui.WaitIdle(tp.Device);
