@@ -101,7 +101,7 @@ namespace InterFacePoint
         /// <summary>
         /// Основной мютекс.
         /// </summary>
-        protected static Mutex _mutex = null;
+        protected Mutex _mutex = null;
 
         /// <summary>
         /// Массив, счиатнный из прибора 4-х Байт, который приобразуется в идентификатор(но не в беспроводном соединени).
@@ -183,9 +183,8 @@ namespace InterFacePoint
             ReadTimeout = 5000;
             try
             {
-                // The mutex is named after the port, so every process using this class on the
-                // machine serialises access to that port. The field is static, so the last
-                // constructed device sets it for all instances.
+                // The mutex is named after the port, so every device and process using this class
+                // on the machine serialises access to that port.
                 _mutex = Mutex.OpenExisting(PortName);
             }
             catch (Exception e)
@@ -415,20 +414,21 @@ namespace InterFacePoint
             byte[] idData = null;
             byte[] data = null;
             outData = null;
-            bool ret = true;
+            bool ret = false;
             int errorCicle = 0;
             lock (objLock)
             {
                 // The named mutex is taken only when this object neither has the port open nor
-                // holds it through monopolyOpenPort. The wait lasts up to 100 s.
-                if (!IsOpen && !_isMonopolyOpen && !_mutex.WaitOne(100000, true))
+                // holds it through monopolyOpenPort. The wait lasts up to 100 s. Only a mutex taken
+                // here is given back here, also when the exchange throws.
+                bool isTakenMutex = !IsOpen && !_isMonopolyOpen;
+                if (isTakenMutex && !_mutex.WaitOne(100000, true))
                     return false;
-
-                // After EndWork the mutex is given back and the port closed without sending
-                // anything.
+                try
+                {
+                // After EndWork the port is closed without sending anything.
                 if (!_running)
                 {
-                    _mutex.ReleaseMutex();
                     if (IsOpen)
                         Close();
                     return false;
@@ -543,8 +543,12 @@ namespace InterFacePoint
                         _IDtetr = GetASCIIData(_IDbin);
                     }
                 }
-                if (!_isMonopolyOpen && !IsOpen)
-                    _mutex.ReleaseMutex();
+                }
+                finally
+                {
+                    if (isTakenMutex)
+                        _mutex.ReleaseMutex();
+                }
             }
 
             outData = data;
@@ -586,8 +590,17 @@ namespace InterFacePoint
                 {
                     if (!_mutex.WaitOne(100000, true))
                         return false;
-                    if (!IsOpen)
-                        Open();
+                    // A port that cannot be opened (busy or missing) gives the mutex back.
+                    try
+                    {
+                        if (!IsOpen)
+                            Open();
+                    }
+                    catch
+                    {
+                        _mutex.ReleaseMutex();
+                        return false;
+                    }
                     _isMonopolyOpen = true;
                 }
             }
@@ -619,8 +632,10 @@ namespace InterFacePoint
         {
             Thread.Sleep(10);
             Thread.CurrentThread.Priority = ThreadPriority.Highest;
-            byte[] dataRet;
-            bool ret = ExchengeData(data, out dataRet);
+            byte[] dataRet = null;
+            bool ret = false;
+            // An exchange that throws (a port that cannot be opened) is a failed one.
+            try { ret = ExchengeData(data, out dataRet); } catch { }
             // The pending count drops before the callback runs. The callback runs on a pool
             // thread, not on the UI thread.
             Interlocked.Decrement(ref _CountReqToAsyncEcxhegeData);
@@ -675,7 +690,8 @@ namespace InterFacePoint
                 return false;
             }
 
-            Open();
+            // A port that cannot be opened gives the mutex back before the caller hears of it.
+            try { Open(); } catch { _mutex.ReleaseMutex(); throw; }
             Thread.Sleep(500);
             byte[] j;
             byte[] i;

@@ -73,6 +73,33 @@ namespace InterFacePoint.Tests
             Assert.Equal(new byte[] { 15, 2, 0 }, delay[2]);
         }
 
+        /// <summary>A port name that no device file stands behind.</summary>
+        const string Missing = "/dev/ttyS_none";
+
+        [Fact]
+        public void EachPortKeepsItsOwnMutex()
+        {
+            CommandDevice device = Open(DeviceEvents.Address);
+            Assert.True(device.monopolyOpenPort());
+            // A device made on another port meanwhile leaves this one's hold to it.
+            new CommandDevice(DeviceEvents.Address, Missing);
+            device.RelseaseMonopolyOpenedPort();
+            device.GetParam(0);
+            events.Next("Param");
+        }
+
+        [Fact]
+        public void PortThatCannotBeOpenedFailsEachRequestAndIsGivenBack()
+        {
+            CommandDevice device = new CommandDevice(DeviceEvents.Address, Missing);
+            device.GetParam(0);
+            Ui.WaitIdle(device);
+            // The port's mutex is free again: the exclusive hold is refused at once.
+            DateTime start = DateTime.Now;
+            Assert.False(device.monopolyOpenPort());
+            Assert.InRange((DateTime.Now - start).TotalSeconds, 0, 10);
+        }
+
         [Fact]
         public void RefusedWriteRaisesErrorWithTheCode()
         {
