@@ -22,7 +22,8 @@ namespace InterFacePoint
         public PropertyOneParam(PropertyOneParam data)
         {
             // Nested field descriptors are copied deeply, so changing the copy does not affect the
-            // source. The timer is a new instance that shares only Tag and the period.
+            // source. The timer is a new instance that shares only Tag and the period. The
+            // attribute is copied too.
             this.countBytesData = data.countBytesData;
             if (data.fields != null)
             {
@@ -36,6 +37,11 @@ namespace InterFacePoint
             this.TimerRefreshData.Tag = data.TimerRefreshData.Tag;
             this.ПериодОбновления = data.ПериодОбновления;
             this.TypeData = data.TypeData;
+            if (data.AtrParam != null)
+            {
+                this.AtrParam = new AtributeParam();
+                this.AtrParam.FromByteByte(data.AtrParam.GetByte());
+            }
         }
         public PropertyOneParam() { }
         /// <summary>
@@ -771,7 +777,7 @@ namespace InterFacePoint
             {
                 // Structured parameters are not edited from a string. For them the method returns
                 // without changing anything or raising the event.
-                while (str.IndexOf(' ') > 0)
+                while (str.IndexOf(' ') >= 0)
                 {
                     str = str.Remove(str.IndexOf(' '), 1);
                 }
@@ -802,12 +808,13 @@ namespace InterFacePoint
             {
                 try
                 {
-                    // A value that was never parsed gets one from five zero bytes. This gives
+                    // A value that was never parsed gets one from six bytes, which a DATETIME reads
+                    // as 2000-01-01 00:00:00 and the number types as a number. This gives
                     // ChangeType a target type that matches the parameter's type, for example
                     // UInt64 for "U".
                     if (_DataValue == null)
                     {
-                        Parse(new byte[] { 0, 0, 0, 0, 0 });
+                        Parse(new byte[] { 0, 0, 0, 1, 1, 0 });
                     }
                     // A string that cannot be converted leaves the previous value, but the change
                     // event below is still raised.
@@ -887,15 +894,16 @@ namespace InterFacePoint
         {
             string val = _DataValue.ToString();
             // Pads to an even digit count so the digits pair into bytes. 123 becomes "0123", which
-            // gives {0x01,0x23}. Bytes that are not needed stay zero at the end. A number with
-            // more than 2*_countBytes digits throws.
+            // gives {0x01,0x23}. The digits fill the last bytes, most significant first, as
+            // ConvertToDD reads them, so 12 in two bytes gives {0x00,0x12}. A number with more
+            // than 2*_countBytes digits throws.
             if ((val.Length % 2) > 0) val = "0" + val;
             byte[] result = new byte[_countBytes];
             for (int i = 0; i < ((val.Length + 1) / 2); i++)
             {
                 // The digit characters are turned into nibbles by subtracting '0' (48). A negative
                 // value's '-' sign does not give a valid nibble.
-                result[i] = (byte)((((val[i * 2] - 48) << 4) & 0xf0) | ((val[i * 2 + 1] - 48) & 0x0f));
+                result[_countBytes - val.Length / 2 + i] = (byte)((((val[i * 2] - 48) << 4) & 0xf0) | ((val[i * 2 + 1] - 48) & 0x0f));
             }
             return result;
         }

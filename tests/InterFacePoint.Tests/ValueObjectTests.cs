@@ -35,6 +35,8 @@ namespace InterFacePoint.Tests
         {
             Assert.Equal(1234UL, ValueObject.ConvertToDD(new byte[] { 0x12, 0x34 }));
             Assert.Equal(new byte[] { 0x01, 0x23 }, ValueObject.ConvertFromDD(123UL, 2));
+            // Fewer digits than the field holds fill its last bytes, as they are read back.
+            Assert.Equal(12UL, ValueObject.ConvertToDD(ValueObject.ConvertFromDD(12UL, 2)));
         }
 
         [Fact]
@@ -86,6 +88,10 @@ namespace InterFacePoint.Tests
             s.Parse(new byte[] { 1, 0 });
             s.ParseFromString("-2");
             Assert.Equal(new byte[] { 0xFE, 0xFF }, s.ToBytes());
+            // A date and time typed before the parameter was ever read.
+            var clock = Value("DATETIME", 6);
+            clock.ParseFromString("2026-05-10T13:45:30");
+            Assert.Equal(new byte[] { 30, 45, 13, 10, 5, 26 }, clock.ToBytes());
         }
 
         [Fact]
