@@ -21,9 +21,10 @@ namespace InterFacePoint
         int numberParamReadiningArhiv = -1;
 
         /// <summary>
-        /// Both counts stay 0 until the device replies, and the memory display waits for both.
+        /// Free memory stays -1 and the total 0 until the device replies, and the memory display
+        /// waits for both.
         /// </summary>
-        int countFreeMemory = 0;
+        int countFreeMemory = -1;
         int countOfAllMemory = 0;
 
         PropertyOneParam[] propertyParams;
@@ -135,9 +136,9 @@ namespace InterFacePoint
                 }
 
 
-                // Both counts stay 0 until their replies arrive. Free memory of exactly 0 also
-                // leaves the previous display in place.
-                if (countOfAllMemory > 0 && countFreeMemory > 0)
+                // Both counts stay unknown until their replies arrive. Free memory of 0 is a full
+                // archive.
+                if (countOfAllMemory > 0 && countFreeMemory >= 0)
                 {
                     toolStripStatusLabelMemoryText.Text = "Занято памяти: " + ((countOfAllMemory - countFreeMemory)).ToString() + "/" + countOfAllMemory.ToString();
                     // Used memory = total - free. For example, total 1000 and free 250 show
@@ -219,7 +220,9 @@ namespace InterFacePoint
             }
             dataGridViewDataLastData.Refresh();
             dataGridViewAllData.Refresh();
-            paramsData[numberParamReadiningArhiv].StateDownloading = ValueObject.StateArhiv.noDownloading;
+            // Before the first download (the port was busy at once) there is no record to mark.
+            if (numberParamReadiningArhiv >= 0)
+                paramsData[numberParamReadiningArhiv].StateDownloading = ValueObject.StateArhiv.noDownloading;
             toolStripProgressBarAction.Value = toolStripProgressBarAction.Minimum;
         }
 
@@ -351,7 +354,7 @@ namespace InterFacePoint
                     {// ждём обработку
                         System.Threading.Thread.Sleep(100);
                     }
-                    if (count < 99)
+                    if (count <= 100)
                     {
                         ShowMessage("Указатель считанных данных перемещён на начало", MessageBoxIcon.Asterisk);
                     }
@@ -443,6 +446,9 @@ namespace InterFacePoint
 
         private void saveDataToFaile(string name, int p, TypeFile typeFile)
         {
+            // Nothing is saved from an archive that was never downloaded.
+            if (paramsData[p] == null || paramsData[p].Arhive == null)
+                return;
             switch (typeFile)
             {
                 case TypeFile.XML:

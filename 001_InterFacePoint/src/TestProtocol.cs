@@ -138,7 +138,8 @@ namespace InterFacePoint
                 }
                 catch
                 {
-
+                    // The next click connects again.
+                    device = null;
                     MessageBox.Show("Порт занят другим приложением", "Ошибка подключения");
                 }
             }
@@ -304,6 +305,9 @@ namespace InterFacePoint
                                 // Lines that do not parse are skipped, and the machine stays in
                                 // the same state. The period in state 3 works the same way.
                                 if (!int.TryParse(strs[i], out num)) continue;
+                                // The first parameter the device does not have ends the loading;
+                                // those before it are kept.
+                                if (num >= InfoParams.Length) { i = strs.Length; continue; }
                                 state++;
                                 continue;
                             case 2:

@@ -28,7 +28,14 @@ namespace InterFacePoint
         private void StopingFinding()
         {
             ButtonПоиск.Text = "Поиск";
-            throw new Exception("The method or operation is not implemented.");
+            isFinding = false;
+            // The search's devices stop asking and their answers are no longer taken.
+            foreach (CommandDevice device in devices)
+            {
+                if (device == null) continue;
+                device.GettedIsHaveDeviceInRange -= device_GettedIsHaveDeviceInRange;
+                device.EndWork();
+            }
         }
 
         private void StartingFind()
@@ -39,7 +46,10 @@ namespace InterFacePoint
             if (Ports.Length > 0 && findingBoudRates.Length>0)
             {
                 // One device per checked port; each starts at the first checked speed, and the
-                // handler steps through the rest in checked order.
+                // handler steps through the rest in checked order. The button stops the search
+                // until every port is done.
+                isFinding = true;
+                ButtonПоиск.Text = "Стоп";
                 devices = new CommandDevice[Ports.Length];
                 
                 treeViewDevices.Nodes.Clear();
@@ -200,6 +210,9 @@ namespace InterFacePoint
                     }
 
                     device.Close();
+                    devices[Array.IndexOf(devices, device)] = null;
+                    if (Array.TrueForAll(devices, d => d == null))
+                        StopingFinding();
                 }
             }
         }

@@ -265,6 +265,28 @@ namespace InterFacePoint.Tests
         }
 
         [Fact]
+        public void ArchiveWindowOnAPortThatCannotBeOpenedSaysItIsBusyAndSavesNothing()
+        {
+            CommandDevice device = new CommandDevice(DeviceEvents.Address, "/dev/ttyS_none");
+            FormGetArchive archive = Ui.Show(() => new FormGetArchive(device, 13, new ValueObject[21], tp.Params));
+            try
+            {
+                ToolStripButton last = Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadLast");
+                Ui.Post(archive, () => Ui.Field<ToolStripButton>(archive, "toolStripButtonDownloadAll").PerformClick());
+                Ui.WaitMessage("Порт сейчас занят");
+                // The click's handler runs to its end (it leaves "last" disabled).
+                Ui.WaitFor(() => !last.Enabled);
+                // Saving before any download asks for no file.
+                Ui.Click(archive, "toolStripButtonSaveAll_Click");
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "DialogForm" && f.Visible);
+            }
+            finally
+            {
+                Ui.Run(() => archive.Close());
+            }
+        }
+
+        [Fact]
         public void AttributesChangedInTheGridAreWrittenBack()
         {
             Ui.Run(() =>
@@ -419,7 +441,22 @@ namespace InterFacePoint.Tests
                     Assert.Equal(Describe(saved[i]), Describe(tp.Params[i]));
             Assert.Equal("Минуты", tp.Params[7].fields[1].fields[1].NameParam);
             Assert.Equal(6, tp.Params[7].countBytesData);
-            Ui.Run(() => Ui.Call(tp.Control, "LoadOptionFromFile", Path.Combine(Ui.Dir, "LIB", "V1a.txt")));
+
+            // A description of one parameter more than the device has: after the warning, those
+            // the device has are loaded and the loading ends without an error.
+            string library = Path.Combine(Ui.Dir, "LIB", "V1a.txt");
+            System.Text.Encoding cp1251 = System.Text.Encoding.GetEncoding(1251);
+            string[] lines = File.ReadAllLines(library, cp1251);
+            lines[1] = "22";
+            File.WriteAllLines(file, lines.Concat(new[] { "21", "Лишний", "0", "U 2", "**" }), cp1251);
+            Ui.Run(() => tp.Params[20].NameParam = null);
+            string m;
+            while (Ui.Messages.TryDequeue(out m)) { }
+            Ui.Post(tp.Control, () => Ui.Call(tp.Control, "LoadOptionFromFile", file));
+            Ui.WaitMessage("превышает");
+            Ui.WaitFor(() => tp.Params[20].NameParam == "Сетевой адрес");
+            Assert.DoesNotContain(Ui.Messages, message => message.StartsWith("Exception"));
+            Ui.Run(() => Ui.Call(tp.Control, "LoadOptionFromFile", library));
         }
 
         static string Describe(PropertyOneParam p)
@@ -482,6 +519,35 @@ namespace InterFacePoint.Tests
                 Ui.WaitFor(() => tree.Nodes[DeviceEvents.Port].Nodes["19200"].Nodes[0].Text == "Поиск завершён");
                 Ui.Run(() => search.Close());
             }
+        }
+
+        [Fact]
+        public void SecondClickStopsTheRunningSearch()
+        {
+            ПоискУстройств search = Ui.Show(() => new ПоискУстройств());
+            Ui.Run(() =>
+            {
+                CheckedListBox ports = Ui.Field<CheckedListBox>(search, "checkedListBoxPorts");
+                ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
+                CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
+                speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
+                // The silent address first, so the search is still running at the second click.
+                Ui.Field<TextBox>(search, "textBoxFrom").Text = (DeviceEvents.Address - 1).ToString();
+                Ui.Field<TextBox>(search, "textBoxTo").Text = DeviceEvents.Address.ToString();
+                Ui.Field<RadioButton>(search, "SortingRadioButton").Checked = true;
+            });
+            string m;
+            while (Ui.Messages.TryDequeue(out m)) { }
+            Ui.Click(search, "ButtonПоиск_Click");
+            Assert.Equal("Стоп", Ui.Run(() => Ui.Field<Button>(search, "ButtonПоиск").Text));
+            Ui.Click(search, "ButtonПоиск_Click");
+            Assert.Equal("Поиск", Ui.Run(() => Ui.Field<Button>(search, "ButtonПоиск").Text));
+            // The device of the search stops asking, and the answering address is not reached.
+            foreach (CommandDevice device in Ui.Field<CommandDevice[]>(search, "devices"))
+                Ui.WaitIdle(device);
+            System.Threading.Thread.Sleep(1000);
+            Assert.DoesNotContain(Ui.Messages, message => message.Contains("Устройство есть") || message.StartsWith("Exception"));
+            Ui.Run(() => search.Close());
         }
     }
 }
