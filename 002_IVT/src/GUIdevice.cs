@@ -371,9 +371,9 @@ namespace IVT
                     toolStripStatusLabelCounMemory.Text =
                         Convert.ToString(sizeFreeMemory) + "/" + Convert.ToString(sizeAllMemory);
                     // The test is sizeAllMemory >= sizeFreeMemory, which keeps the used fraction
-                    // between 0 and 1. For example, 1000 total and 250 free on a 0..100 bar gives
-                    // 75.
-                    if (sizeAllMemory > sizeFreeMemory - 1)
+                    // between 0 and 1, with a total already known. For example, 1000 total and 250
+                    // free on a 0..100 bar gives 75.
+                    if (sizeAllMemory > 0 && sizeAllMemory > sizeFreeMemory - 1)
                         toolStripProgressBarProcentyBusyMemory.Value = (int)
                           (toolStripProgressBarProcentyBusyMemory.Minimum +
                             ((double)(sizeAllMemory - sizeFreeMemory) / (double)(sizeAllMemory)) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
@@ -383,7 +383,7 @@ namespace IVT
                     sizeAllMemory = (int)ValueObject.ConvertToUnsigned(data);
                     toolStripStatusLabelCounMemory.Text =
                         Convert.ToString(sizeFreeMemory) + "/" + Convert.ToString(sizeAllMemory);
-                    if (sizeAllMemory > (sizeFreeMemory - 1))
+                    if (sizeAllMemory > 0 && sizeAllMemory > (sizeFreeMemory - 1))
                         toolStripProgressBarProcentyBusyMemory.Value = (int)
                           (toolStripProgressBarProcentyBusyMemory.Minimum +
                             ((double)(sizeAllMemory - sizeFreeMemory) / (double)(sizeAllMemory)) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
@@ -851,7 +851,8 @@ namespace IVT
                     localMutexName += Convert.ToString(symbol);
                 }
             }
-            // Создать или присоедениться к мьютексу (локального)
+            // Создать или присоедениться к мьютексу (локального); прежний закрывается
+            if (mm != null) mm.Close();
             try
             {
                 mm = Mutex.OpenExisting(localMutexName);
@@ -1190,6 +1191,8 @@ namespace IVT
                     break;
                 //если пользователь работает с датой и временем
                 case 5:
+                    //пока дата не считана, менять нечего
+                    if (cacheData[currentParam] == null) return;
                     string tmpDTformat = Convert.ToString(dataGridViewParams.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
                     // The cell text was produced with "{0:G}" in the current culture and is parsed
                     // back the same way.
@@ -1281,11 +1284,12 @@ namespace IVT
         {
             string TempStr = "";
             List<int> columnsUsedInIteration = new List<int>();
+            StreamWriter Stream = null;
             try
             {
                 // Encoding.Unicode writes UTF-16 with a byte order mark. Fields are separated by
                 // tabs, not commas.
-                StreamWriter Stream = new StreamWriter(filename, false, System.Text.Encoding.Unicode);
+                Stream = new StreamWriter(filename, false, System.Text.Encoding.Unicode);
 
                 // Write column Header
                 foreach (DataGridViewColumn column in table.Columns)
@@ -1328,6 +1332,7 @@ namespace IVT
             }
             catch (Exception e)
             {
+                if (Stream != null) Stream.Close();
                 MessageBox.Show(e.Message, "Ошибка!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }

@@ -260,6 +260,9 @@ namespace InterFacePoint.Tests
             GUIdevice page;
             FormMain main = OpenWithDevice(out page);
             DataGridView grid = Ui.Field<DataGridView>(page, "dataGridViewParams");
+            // Before the clock is read its cell opens no editor.
+            Ui.Run(() => { grid.CurrentCell = grid.Rows[5].Cells[2]; grid.BeginEdit(true); });
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FormDateTime && f.Visible);
             DataSetParamView view = ReadAll(page);
             // The extremes and the clock are given back to the device at the end, for the other tests.
             object[] cache = Ui.Field<object[]>(page, "cacheData");
