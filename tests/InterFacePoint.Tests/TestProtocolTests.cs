@@ -493,24 +493,33 @@ namespace InterFacePoint.Tests
     /// <summary>The device search window over the checked port and speed, with no other device open.</summary>
     public class DeviceSearchTests
     {
+        /// <summary>
+        /// Shows the window set to search the stand-in's port at 19200 in the given mode. A silent
+        /// address costs the device's retries (some 6 s), so the range is short: the silent address
+        /// below the device's, then the device's own.
+        /// </summary>
+        static ПоискУстройств ShowSearch(string mode)
+        {
+            ПоискУстройств search = Ui.Show(() => new ПоискУстройств());
+            Ui.Run(() =>
+            {
+                CheckedListBox ports = Ui.Field<CheckedListBox>(search, "checkedListBoxPorts");
+                ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
+                CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
+                speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
+                Ui.Field<TextBox>(search, "textBoxFrom").Text = (DeviceEvents.Address - 1).ToString();
+                Ui.Field<TextBox>(search, "textBoxTo").Text = DeviceEvents.Address.ToString();
+                Ui.Field<RadioButton>(search, mode).Checked = true;
+            });
+            return search;
+        }
+
         [Fact]
         public void SearchReportsTheStandInsAddressBinaryAndOneByOne()
         {
             foreach (string mode in new[] { "radioButtonBinary", "SortingRadioButton" })
             {
-                ПоискУстройств search = Ui.Show(() => new ПоискУстройств());
-                Ui.Run(() =>
-                {
-                    CheckedListBox ports = Ui.Field<CheckedListBox>(search, "checkedListBoxPorts");
-                    ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
-                    CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
-                    speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
-                    // A silent range costs the device's retries (some 6 s), so the range is short;
-                    // its upper bound is the device's address.
-                    Ui.Field<TextBox>(search, "textBoxFrom").Text = (DeviceEvents.Address - 1).ToString();
-                    Ui.Field<TextBox>(search, "textBoxTo").Text = DeviceEvents.Address.ToString();
-                    Ui.Field<RadioButton>(search, mode).Checked = true;
-                });
+                ПоискУстройств search = ShowSearch(mode);
                 Ui.Post(search, () => Ui.Click(search, "ButtonПоиск_Click"));
                 string found = Ui.WaitMessage("Устройство есть", 120);
                 Assert.Contains("ID-" + DeviceEvents.Address, found);
@@ -524,18 +533,8 @@ namespace InterFacePoint.Tests
         [Fact]
         public void SecondClickStopsTheRunningSearch()
         {
-            ПоискУстройств search = Ui.Show(() => new ПоискУстройств());
-            Ui.Run(() =>
-            {
-                CheckedListBox ports = Ui.Field<CheckedListBox>(search, "checkedListBoxPorts");
-                ports.SetItemChecked(ports.Items.IndexOf(DeviceEvents.Port), true);
-                CheckedListBox speeds = Ui.Field<CheckedListBox>(search, "checkedListBoxSpeeds");
-                speeds.SetItemChecked(speeds.Items.IndexOf(19200), true);
-                // The silent address first, so the search is still running at the second click.
-                Ui.Field<TextBox>(search, "textBoxFrom").Text = (DeviceEvents.Address - 1).ToString();
-                Ui.Field<TextBox>(search, "textBoxTo").Text = DeviceEvents.Address.ToString();
-                Ui.Field<RadioButton>(search, "SortingRadioButton").Checked = true;
-            });
+            // One by one, the silent address first, so the search is still running at the second click.
+            ПоискУстройств search = ShowSearch("SortingRadioButton");
             string m;
             while (Ui.Messages.TryDequeue(out m)) { }
             Ui.Click(search, "ButtonПоиск_Click");
