@@ -74,7 +74,7 @@ namespace InterFacePoint.Tests
         }
 
         /// <summary>A port name that no device file stands behind.</summary>
-        const string Missing = "/dev/ttyS_none";
+        public const string Missing = "/dev/ttyS_none";
 
         [Fact]
         public void EachPortKeepsItsOwnMutex()

@@ -267,7 +267,7 @@ namespace InterFacePoint.Tests
         [Fact]
         public void ArchiveWindowOnAPortThatCannotBeOpenedSaysItIsBusyAndSavesNothing()
         {
-            CommandDevice device = new CommandDevice(DeviceEvents.Address, "/dev/ttyS_none");
+            CommandDevice device = new CommandDevice(DeviceEvents.Address, CommandDeviceTests.Missing);
             FormGetArchive archive = Ui.Show(() => new FormGetArchive(device, 13, new ValueObject[21], tp.Params));
             try
             {
