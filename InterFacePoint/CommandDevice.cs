@@ -9,23 +9,15 @@ namespace InterFacePoint
         public int CountParams;
         public AtributeParam[] atributes;
         int countIsHavePass;
-        public delegate void DelegateForRetCount(int count);
-        public event InterFacePoint.DelegateForRetCount GettedCountParams;
-        public delegate void DelegateForRetAtribute(int numberparam,AtributeParam atribute);
-        public event InterFacePoint.DelegateForRetAtribute GettedAtribute;
-        public delegate void DelegateForRetParam(int numberparam,byte[] dataParam);
-        public event InterFacePoint.DelegateForRetParam GettedParam;
-        public delegate void DelegateForRetIsHavePassword(byte numberLavel,bool isHave);
-        public event InterFacePoint.DelegateForRetIsHavePassword GettedIsHavePassword;
-        public delegate void DelegateForRetTimerToLock(byte time);
-        public event InterFacePoint.DelegateForRetTimerToLock GettedTimeToLockAccess;
-        public delegate void DelegateForRetID(byte[] timeToLockAccess);
-        public event InterFacePoint.DelegateForRetID GettedIDDevice;
-        public delegate void DelegateForRetCounter(byte numbercounter, int data);
-        public event InterFacePoint.DelegateForRetCounter GettedCounter;
+        public event DelegateForRetCount GettedCountParams;
+        public event DelegateForRetAtribute GettedAtribute;
+        public event DelegateForRetParam GettedParam;
+        public event DelegateForRetIsHavePassword GettedIsHavePassword;
+        public event DelegateForRetTimerToLock GettedTimeToLockAccess;
+        public event DelegateForRetID GettedIDDevice;
+        public event DelegateForRetCounter GettedCounter;
         public event EventHandler OnEndInit;
-        public delegate void DelegateForRetIsHaveDeviceInRange(CommandDevice source, bool isHaveDeviceInRange, object soData);
-        public event InterFacePoint.DelegateForRetIsHaveDeviceInRange GettedIsHaveDeviceInRange;
+        public event DelegateForRetIsHaveDeviceInRange GettedIsHaveDeviceInRange;
         /// <summary>
         /// Есть ли пароли для перового, второго и 3 ого уровня доуступа соответственно.
         /// </summary>
@@ -136,8 +128,7 @@ namespace InterFacePoint
                     return;
                 }
                 //полученный номер параметра
-                int numberParam = 0;
-                numberParam = data[1];
+                int numberParam = data[1];
                 numberParam += data[2]<<8;
                 // A parameter number outside the array allocated from the count reply is ignored.
                 if (numberParam >= atributes.Length)
@@ -150,7 +141,7 @@ namespace InterFacePoint
                 {
                     atributes[numberParam]= new AtributeParam();
                 }
-                atributes[numberParam].FromByteByte(data[3]);
+                atributes[numberParam].FromByte(data[3]);
                 //запись его в массив атрибутов параметров  
                 //а-также вызов события 
                 FireGettedAtribute(numberParam, atributes[numberParam]);
@@ -188,12 +179,12 @@ namespace InterFacePoint
         /// Сообщить всем , обработчикам что атрибут параметра получен. 
         /// </summary>
         /// <param name="numberparam"></param>
-        /// <param name="p"></param>
-        protected void FireGettedAtribute(int numberparam, AtributeParam p)
+        /// <param name="atribute"></param>
+        protected void FireGettedAtribute(int numberparam, AtributeParam atribute)
         {
             if (GettedAtribute != null)
             {
-                ((Control)GettedAtribute.Target).BeginInvoke(GettedAtribute, new object[] { numberparam, p });
+                ((Control)GettedAtribute.Target).BeginInvoke(GettedAtribute, new object[] { numberparam, atribute });
             }
         }
         /// <summary>
@@ -230,8 +221,7 @@ namespace InterFacePoint
                     return;
                 }
                  //полученный номер параметра
-                int numberParam = 0;
-                numberParam = data[1];
+                int numberParam = data[1];
                 numberParam += data[2]<<8;
                
                 //таккже полученая длина параметра  
@@ -301,8 +291,7 @@ namespace InterFacePoint
                     //возвращен неправильный размер данных;
                     return;
                 }
-                byte numberLavel = 0;
-                numberLavel = data[1];
+                byte numberLavel = data[1];
                 bool isHave=data[2]>0x00;               
                 isHavesPassword[numberLavel] = isHave;
                 FireGettedIsHavePassword(numberLavel, isHave);
@@ -575,11 +564,11 @@ namespace InterFacePoint
             this.FireGettedIsHaveDeviceInRange(isHaveDeviceInRange, soData);           
         }
 
-        private void FireGettedIsHaveDeviceInRange(bool p, object soData)
+        private void FireGettedIsHaveDeviceInRange(bool isHaveDeviceInRange, object soData)
         {
             if (this.GettedIsHaveDeviceInRange != null)
             {
-                ((Control)GettedIsHaveDeviceInRange.Target).BeginInvoke(this.GettedIsHaveDeviceInRange, new object[] { this,p,soData });
+                ((Control)GettedIsHaveDeviceInRange.Target).BeginInvoke(this.GettedIsHaveDeviceInRange, new object[] { this,isHaveDeviceInRange,soData });
             }
         }
     }
@@ -615,7 +604,7 @@ namespace InterFacePoint
                 switch (i)
                 {
                     case 0: //= 2 бита уровня приоритета
-                        dataParam |= (int)levelPriority & 3;
+                        dataParam |= levelPriority & 3;
                         // Setting i to 1 makes the loop continue at bit 2, because both priority
                         // bits are filled at once.
                         i = 1;
@@ -641,7 +630,7 @@ namespace InterFacePoint
         /// Присутсвие атрибута  из байта
         /// </summary>
         /// <param name="data"></param>
-        public void FromByteByte(byte data)
+        public void FromByte(byte data)
         {
             // This is the inverse of GetByte. Bits 4-7 are ignored.
             levelPriority = (byte)(data & 3);

@@ -40,7 +40,7 @@ namespace InterFacePoint
             if (data.AtrParam != null)
             {
                 this.AtrParam = new AtributeParam();
-                this.AtrParam.FromByteByte(data.AtrParam.GetByte());
+                this.AtrParam.FromByte(data.AtrParam.GetByte());
             }
         }
         public PropertyOneParam() { }

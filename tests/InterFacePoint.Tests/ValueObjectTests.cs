@@ -127,7 +127,7 @@ namespace InterFacePoint.Tests
         {
             var atr = new AtributeParam { levelPriority = 2, isCanWrite = true, isCanRead = true };
             Assert.Equal(0x0E, atr.GetByte());
-            atr.FromByteByte(0xF5);
+            atr.FromByte(0xF5);
             Assert.Equal(1, atr.levelPriority);
             Assert.True(atr.isCanWrite);
             Assert.False(atr.isCanRead);
