@@ -39,15 +39,13 @@ namespace InterFacePoint
             // Nothing is built when no one listens.
             if (Error == null)
                 return;
-            string strError = null;
-            strError += "Устройство:\t" + Convert.ToString(_IDbin[0] + (_IDbin[1] << 8));
+            string strError = "Устройство:\t" + Convert.ToString(_IDbin[0] + (_IDbin[1] << 8));
 
             // The message lists the command byte, then each data byte, in hex padded to two
             // digits, e.g. 0x0f.
             if (senddedData.Length != 0)
             {
-                string str = null;
-                str = Convert.ToString(senddedData[0], 16);
+                string str = Convert.ToString(senddedData[0], 16);
                 if (str.Length < 2)
                     str = "0x0" + str;
                 else
@@ -273,7 +271,7 @@ namespace InterFacePoint
             if (inData == null)
                 return 0;
             foreach (byte data in inData)
-                lrc = (byte)(lrc ^ (byte)data);
+                lrc = (byte)(lrc ^ data);
             return lrc;
         }
 
@@ -482,9 +480,9 @@ namespace InterFacePoint
                         // _CountErrrorPossible is exceeded, so with the default of 1 they get two
                         // replies at most; the last one is then reported through Error below.
                         // Every retry still counts against the 8 attempts.
-                        if (((data[0] & (byte)128) > 0) && data[1] < 16)
+                        if (((data[0] & 128) > 0) && data[1] < 16)
                             Thread.Sleep(100);
-                        else if ((data[0] & (byte)128) > 0)
+                        else if ((data[0] & 128) > 0)
                         {
                             if (errorCicle++ >= _CountErrrorPossible)//Количество возможных обращений к прибору.
                             {
@@ -508,7 +506,7 @@ namespace InterFacePoint
                 if (!ret)
                     Thread.Sleep(1000);
 
-                if (ret && ((data[0] & (byte)128) > 0))
+                if (ret && ((data[0] & 128) > 0))
                 {
                     ret = false;
                     FireOnError(data[1], inData);
@@ -693,10 +691,10 @@ namespace InterFacePoint
             // A port that cannot be opened gives the mutex back before the caller hears of it.
             try { Open(); } catch { _mutex.ReleaseMutex(); throw; }
             Thread.Sleep(500);
-            byte[] j;
-            byte[] i;
+            byte[] id;
+            byte[] data;
             bool ret = false;
-            if (SendDataToPort(new byte[1]) && GetDataFromDevice(out j, out i))
+            if (SendDataToPort(new byte[1]) && GetDataFromDevice(out id, out data))
                 ret = true;
 
 
