@@ -189,15 +189,13 @@ namespace InterFacePoint
                 }
                 else
                 {
-                    int cnt = (int) treeViewDevices.Nodes[device.PortName].Nodes.Count;
-
                     bool isExpandedTask = false;
 
                     // The port node is collapsed only when none of its speed nodes was left
                     // expanded.
-                    foreach (TreeNode porTreeNode2 in treeViewDevices.Nodes[device.PortName].Nodes)
+                    foreach (TreeNode speedNode in treeViewDevices.Nodes[device.PortName].Nodes)
                     {
-                        if (porTreeNode2.IsExpanded)
+                        if (speedNode.IsExpanded)
                         {
                             isExpandedTask = true;
                             break;
@@ -217,7 +215,7 @@ namespace InterFacePoint
             }
         }
 
-        private void ChangeFindingState(string p, int p_2, ushort p_3, ushort p_4)
+        private void ChangeFindingState(string portName, int baudRate, ushort from, ushort to)
         {
             
         }
