@@ -51,9 +51,9 @@ namespace InterFacePoint
             this.timerRedrawGrid = new System.Windows.Forms.Timer(this.components);
             this.timerReadOption = new System.Windows.Forms.Timer(this.components);
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            this.toolStripButtonsAVElAST = new System.Windows.Forms.ToolStripSplitButton();
+            this.toolStripButtonSaveLast = new System.Windows.Forms.ToolStripSplitButton();
             this.toolStripMenuItemSaveLastToXML = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemSaveLAstTotxt = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemSaveLastToTxt = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButtonSaveAll = new System.Windows.Forms.ToolStripSplitButton();
             this.toolStripMenuItemSaveAllToXML = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSaveAllToTXT = new System.Windows.Forms.ToolStripMenuItem();
@@ -170,7 +170,7 @@ namespace InterFacePoint
             toolStripLabelLastMesure,
             this.toolStripButtonDownloadLast,
             this.toolStripButtonClearLastData,
-            this.toolStripButtonsAVElAST,
+            this.toolStripButtonSaveLast,
             this.toolStripSeparator3,
             toolStripLabelAll,
             this.toolStripButtonDownloadAll,
@@ -304,7 +304,7 @@ namespace InterFacePoint
             this.toolStripButtonReloadDataAboutMemmory.Name = "toolStripButtonReloadDataAboutMemmory";
             this.toolStripButtonReloadDataAboutMemmory.Size = new System.Drawing.Size(28, 28);
             this.toolStripButtonReloadDataAboutMemmory.Text = "обновление информации о количестве свободной памяти";
-            this.toolStripButtonReloadDataAboutMemmory.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonReloadDataAboutMemmory.Click += new System.EventHandler(this.toolStripButtonReloadDataAboutMemmory_Click);
             // 
             // statusStripLine
             // 
@@ -366,19 +366,19 @@ namespace InterFacePoint
             this.timerReadOption.Interval = 5000;
             this.timerReadOption.Tick += new System.EventHandler(this.timerReadOption_Tick);
             // 
-            // toolStripButtonsAVElAST
+            // toolStripButtonSaveLast
             // 
-            this.toolStripButtonsAVElAST.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButtonsAVElAST.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButtonSaveLast.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonSaveLast.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemSaveLastToXML,
-            this.toolStripMenuItemSaveLAstTotxt});
-            this.toolStripButtonsAVElAST.Image = global::InterFacePoint.Properties.Resources.filesave;
-            this.toolStripButtonsAVElAST.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButtonsAVElAST.Name = "toolStripButtonsAVElAST";
-            this.toolStripButtonsAVElAST.Size = new System.Drawing.Size(40, 28);
-            this.toolStripButtonsAVElAST.Tag = FormGetArchive.TypeFile.TXT;
-            this.toolStripButtonsAVElAST.Text = "Сохранить последние измерения в txt Файл";
-            this.toolStripButtonsAVElAST.ButtonClick += new System.EventHandler(this.toolStripButtonsAVElAST_ButtonClick);
+            this.toolStripMenuItemSaveLastToTxt});
+            this.toolStripButtonSaveLast.Image = global::InterFacePoint.Properties.Resources.filesave;
+            this.toolStripButtonSaveLast.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonSaveLast.Name = "toolStripButtonSaveLast";
+            this.toolStripButtonSaveLast.Size = new System.Drawing.Size(40, 28);
+            this.toolStripButtonSaveLast.Tag = FormGetArchive.TypeFile.TXT;
+            this.toolStripButtonSaveLast.Text = "Сохранить последние измерения в txt Файл";
+            this.toolStripButtonSaveLast.ButtonClick += new System.EventHandler(this.toolStripButtonSaveLast_ButtonClick);
             // 
             // toolStripMenuItemSaveLastToXML
             // 
@@ -389,14 +389,14 @@ namespace InterFacePoint
             this.toolStripMenuItemSaveLastToXML.ToolTipText = "Сохранить в xml файл последние измерения";
             this.toolStripMenuItemSaveLastToXML.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToXML_Click);
             // 
-            // toolStripMenuItemSaveLAstTotxt
+            // toolStripMenuItemSaveLastToTxt
             // 
-            this.toolStripMenuItemSaveLAstTotxt.Name = "toolStripMenuItemSaveLAstTotxt";
-            this.toolStripMenuItemSaveLAstTotxt.Size = new System.Drawing.Size(197, 22);
-            this.toolStripMenuItemSaveLAstTotxt.Tag = FormGetArchive.TypeFile.TXT;
-            this.toolStripMenuItemSaveLAstTotxt.Text = "Сохранить в txt файл";
-            this.toolStripMenuItemSaveLAstTotxt.ToolTipText = "Сохранить в txt файл последние измерения";
-            this.toolStripMenuItemSaveLAstTotxt.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToXML_Click);
+            this.toolStripMenuItemSaveLastToTxt.Name = "toolStripMenuItemSaveLastToTxt";
+            this.toolStripMenuItemSaveLastToTxt.Size = new System.Drawing.Size(197, 22);
+            this.toolStripMenuItemSaveLastToTxt.Tag = FormGetArchive.TypeFile.TXT;
+            this.toolStripMenuItemSaveLastToTxt.Text = "Сохранить в txt файл";
+            this.toolStripMenuItemSaveLastToTxt.ToolTipText = "Сохранить в txt файл последние измерения";
+            this.toolStripMenuItemSaveLastToTxt.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToXML_Click);
             // 
             // toolStripButtonSaveAll
             // 
@@ -483,9 +483,9 @@ namespace InterFacePoint
         private System.Windows.Forms.ToolStripButton toolStripButtonClearAllData;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
-        private System.Windows.Forms.ToolStripSplitButton toolStripButtonsAVElAST;
+        private System.Windows.Forms.ToolStripSplitButton toolStripButtonSaveLast;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLastToXML;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLAstTotxt;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLastToTxt;
         private System.Windows.Forms.ToolStripSplitButton toolStripButtonSaveAll;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveAllToXML;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveAllToTXT;

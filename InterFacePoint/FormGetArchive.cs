@@ -121,7 +121,7 @@ namespace InterFacePoint
                         // Bytes are read least significant first, so {0x10, 0x27} gives 0x2710 =
                         // 10000. Only four bytes fit in an int, and C# masks the shift count to 5
                         // bits, so a fifth byte would be ORed into the low byte.
-                        countFreeMemory |= (int)data[i] << (i * 8);
+                        countFreeMemory |= data[i] << (i * 8);
                     }
                 }
 
@@ -131,7 +131,7 @@ namespace InterFacePoint
                     countOfAllMemory = 0;
                     for (int i = 0; i < data.Length; i++)
                     {
-                        countOfAllMemory |= (int)data[i] << (i * 8);
+                        countOfAllMemory |= data[i] << (i * 8);
                     }
                 }
 
@@ -143,7 +143,7 @@ namespace InterFacePoint
                     toolStripStatusLabelMemoryText.Text = "Занято памяти: " + ((countOfAllMemory - countFreeMemory)).ToString() + "/" + countOfAllMemory.ToString();
                     // Used memory = total - free. For example, total 1000 and free 250 show
                     // "750/1000" and a bar value of 75.
-                    toolStripProgressBarMemoryFull.Value = (int)(((double)(countOfAllMemory - countFreeMemory) / (double)countOfAllMemory) * 100);
+                    toolStripProgressBarMemoryFull.Value = (int)(((double)(countOfAllMemory - countFreeMemory) / countOfAllMemory) * 100);
 
                 }
             }
@@ -302,10 +302,10 @@ namespace InterFacePoint
         }
 
 
-        void ShowMessage(string p, MessageBoxIcon icon)
+        void ShowMessage(string message, MessageBoxIcon icon)
         {
-            MessageBox.Show(p, "Работа с архивом", MessageBoxButtons.OK, icon);
-            toolStripStatusLabelMessage.Text = p;
+            MessageBox.Show(message, "Работа с архивом", MessageBoxButtons.OK, icon);
+            toolStripStatusLabelMessage.Text = message;
         }
 
         /// <summary>
@@ -332,19 +332,18 @@ namespace InterFacePoint
         private void toolStripButtonReset_Click(object sender, EventArgs e)
         {
             if (device == null) return;
-            byte VAlueToW = 0;
             // Bits 0 and 1 send the current mode and overflow state back unchanged, so the write
             // adds only the reset bit. For example, circular recording on and overflow set give
             // 1|2|4 = 7.
-            VAlueToW = (byte)(toolStripButtonModeWrite.Checked == true ? 1 : 0);
-            VAlueToW |= (byte)(toolStripButtonOverStack.Checked == true ? 2 : 0);
-            VAlueToW |= (byte)(1 << 2); // сбрасываем указатели последних измерений и всех измерений
+            byte valueToWrite = (byte)(toolStripButtonModeWrite.Checked ? 1 : 0);
+            valueToWrite |= (byte)(toolStripButtonOverStack.Checked ? 2 : 0);
+            valueToWrite |= (byte)(1 << 2); // сбрасываем указатели последних измерений и всех измерений
             // заисываем байт флагов архива
             if (device != null)
             {
                 if (paramsData[startArhivParams + 1]._DataValue is byte[])
                 {
-                    ((byte[])(paramsData[startArhivParams + 1]._DataValue))[0] = VAlueToW;
+                    ((byte[])(paramsData[startArhivParams + 1]._DataValue))[0] = valueToWrite;
                     device.SetParam(startArhivParams + 1, paramsData[startArhivParams + 1].ToBytes());
                     device.GetParam(startArhivParams + 1);
                     int count = 0;
@@ -373,18 +372,17 @@ namespace InterFacePoint
 
         private void toolStripButtonModeWrite_Click(object sender, EventArgs e)
         {
-            byte VAlueToW = 0;
             // The button has no CheckOnClick, so the toggle is done here before the flags byte is
             // built from it.
             toolStripButtonModeWrite.Checked = !toolStripButtonModeWrite.Checked;
-            VAlueToW = (byte)(toolStripButtonModeWrite.Checked == true ? 1 : 0);
-            VAlueToW |= (byte)(toolStripButtonOverStack.Checked == true ? 2 : 0);
+            byte valueToWrite = (byte)(toolStripButtonModeWrite.Checked ? 1 : 0);
+            valueToWrite |= (byte)(toolStripButtonOverStack.Checked ? 2 : 0);
             // заисываем байт флагов архива
             if (device != null)
             {
                 if (paramsData[startArhivParams + 1]._DataValue is byte[])
                 {
-                    ((byte[])(paramsData[startArhivParams + 1]._DataValue))[0] = VAlueToW;
+                    ((byte[])(paramsData[startArhivParams + 1]._DataValue))[0] = valueToWrite;
 
                     device.SetParam(startArhivParams + 1, paramsData[startArhivParams + 1].ToBytes());
                     device.GetParam(startArhivParams + 1);
@@ -444,10 +442,10 @@ namespace InterFacePoint
             dataGridViewAllData.Refresh();
         }
 
-        private void saveDataToFaile(string name, int p, TypeFile typeFile)
+        private void saveDataToFaile(string name, int numberParam, TypeFile typeFile)
         {
             // Nothing is saved from an archive that was never downloaded.
-            if (paramsData[p] == null || paramsData[p].Arhive == null)
+            if (paramsData[numberParam] == null || paramsData[numberParam].Arhive == null)
                 return;
             switch (typeFile)
             {
@@ -466,10 +464,10 @@ namespace InterFacePoint
             {
                 case TypeFile.XML:
                     // The DataTable name becomes the element name of each row in the written XML.
-                    DataTable DataToSave = CreateDataTable(name, paramsData[p]._externalParam.fields);
-                    for (int row = 0; row < paramsData[p].Arhive.Count; row++)
+                    DataTable DataToSave = CreateDataTable(name, paramsData[numberParam]._externalParam.fields);
+                    for (int row = 0; row < paramsData[numberParam].Arhive.Count; row++)
                     {
-                        Array arr = paramsData[p].Arhive[row];
+                        Array arr = paramsData[numberParam].Arhive[row];
                         object[] row_value = new object[arr.Length];
                         for (int i = 0; i < arr.Length; i++)
                         {
@@ -489,17 +487,17 @@ namespace InterFacePoint
                     FileStream streamToSave = new FileStream(saveFileDialog.FileName, FileMode.Create);
                     streamToSave.Write(databytes, 0, databytes.Length);
                     byte[] newStroe = ASCIIEncoding.Default.GetBytes("\n");// новая строка
-                    for (int i = 0; i < paramsData[p]._externalParam.fields.Length; i++)
+                    for (int i = 0; i < paramsData[numberParam]._externalParam.fields.Length; i++)
                     {
-                        databytes = ASCIIEncoding.Default.GetBytes(paramsData[p]._externalParam.fields[i].NameParam.ToString() + "\t");
+                        databytes = ASCIIEncoding.Default.GetBytes(paramsData[numberParam]._externalParam.fields[i].NameParam.ToString() + "\t");
                         streamToSave.Write(databytes, 0, databytes.Length);
                     }
                     streamToSave.Write(newStroe, 0, newStroe.Length);
-                    for (int row = 0; row < paramsData[p].Arhive.Count; row++)
+                    for (int row = 0; row < paramsData[numberParam].Arhive.Count; row++)
                     {
-                        for (int ccol = 0; ccol < paramsData[p].Arhive[row].Length; ccol++)
+                        for (int ccol = 0; ccol < paramsData[numberParam].Arhive[row].Length; ccol++)
                         {
-                            databytes = ASCIIEncoding.Default.GetBytes(paramsData[p].Arhive[row].GetValue(ccol).ToString() + "\t");
+                            databytes = ASCIIEncoding.Default.GetBytes(paramsData[numberParam].Arhive[row].GetValue(ccol).ToString() + "\t");
                             streamToSave.Write(databytes, 0, databytes.Length);
                         }
                         streamToSave.Write(newStroe, 0, newStroe.Length);
@@ -509,9 +507,9 @@ namespace InterFacePoint
 
             }
         }
-        DataTable CreateDataTable(string p, PropertyOneParam[] propertyOneParam)
+        DataTable CreateDataTable(string name, PropertyOneParam[] propertyOneParam)
         {
-            DataTable result = new DataTable(p);
+            DataTable result = new DataTable(name);
             for (int i = 0; i < propertyOneParam.Length; i++)
             {
                 result.Columns.Add(propertyOneParam[i].NameParam);
@@ -526,21 +524,21 @@ namespace InterFacePoint
 
         string nameLastBase = "Последние измерения";
         string nameAllBase = "Все измерения";
-        private void toolStripButtonsAVElAST_ButtonClick(object sender, EventArgs e)
+        private void toolStripButtonSaveLast_ButtonClick(object sender, EventArgs e)
         {
-            saveDataToFaile(nameLastBase, startArhivParams + 4, (TypeFile)(toolStripButtonsAVElAST.Tag));
+            saveDataToFaile(nameLastBase, startArhivParams + 4, (TypeFile)(toolStripButtonSaveLast.Tag));
         }
 
         private void toolStripMenuItemSaveLastToXML_Click(object sender, EventArgs e)
         {
             string TextToShow = ((ToolStripMenuItem)sender).ToolTipText;
-            toolStripButtonsAVElAST.Text = TextToShow;
-            toolStripButtonsAVElAST.ToolTipText = TextToShow;
+            toolStripButtonSaveLast.Text = TextToShow;
+            toolStripButtonSaveLast.ToolTipText = TextToShow;
             // The chosen menu item's Tag becomes the split button's default, so a later direct
             // click repeats the last chosen file type. The XML and txt items share this handler.
-            toolStripButtonsAVElAST.Tag = ((ToolStripMenuItem)sender).Tag;
+            toolStripButtonSaveLast.Tag = ((ToolStripMenuItem)sender).Tag;
 
-            saveDataToFaile(nameLastBase, startArhivParams + 4, (TypeFile)(toolStripButtonsAVElAST.Tag));
+            saveDataToFaile(nameLastBase, startArhivParams + 4, (TypeFile)(toolStripButtonSaveLast.Tag));
 
         }
         private void toolStripMenuItemSaveAllToXML_Click(object sender, EventArgs e)
@@ -557,7 +555,7 @@ namespace InterFacePoint
         /// <summary>
         /// Reads total and free memory again to refresh the memory display.
         /// </summary>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonReloadDataAboutMemmory_Click(object sender, EventArgs e)
         {
             device.GetParam(startArhivParams + 3);
             device.GetParam(startArhivParams + 2);
