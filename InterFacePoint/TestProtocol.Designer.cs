@@ -83,8 +83,8 @@ namespace InterFacePoint
             this.toolStripButtonSaveAtributes = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSaveValues = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButtonSaveAtribyte = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButtonSaveParam = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonReadAtributes = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonReadParams = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonReadOne = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -724,8 +724,8 @@ namespace InterFacePoint
             this.toolStripButtonSaveAtributes,
             this.toolStripButtonSaveValues,
             this.toolStripSeparator1,
-            this.toolStripButtonSaveAtribyte,
-            this.toolStripButtonSaveParam,
+            this.toolStripButtonReadAtributes,
+            this.toolStripButtonReadParams,
             this.toolStripSeparator2,
             this.toolStripButtonReadOne,
             this.toolStripSeparator4,
@@ -770,25 +770,25 @@ namespace InterFacePoint
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
             // 
-            // toolStripButtonSaveAtribyte
+            // toolStripButtonReadAtributes
             // 
-            this.toolStripButtonSaveAtribyte.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButtonSaveAtribyte.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonSaveAtribyte.Image")));
-            this.toolStripButtonSaveAtribyte.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButtonSaveAtribyte.Name = "toolStripButtonSaveAtribyte";
-            this.toolStripButtonSaveAtribyte.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButtonSaveAtribyte.Text = "Считать атрибуты";
-            this.toolStripButtonSaveAtribyte.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButtonReadAtributes.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonReadAtributes.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonReadAtributes.Image")));
+            this.toolStripButtonReadAtributes.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonReadAtributes.Name = "toolStripButtonReadAtributes";
+            this.toolStripButtonReadAtributes.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonReadAtributes.Text = "Считать атрибуты";
+            this.toolStripButtonReadAtributes.Click += new System.EventHandler(this.toolStripButtonReadAtributes_Click);
             // 
-            // toolStripButtonSaveParam
+            // toolStripButtonReadParams
             // 
-            this.toolStripButtonSaveParam.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripButtonSaveParam.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonSaveParam.Image")));
-            this.toolStripButtonSaveParam.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButtonSaveParam.Name = "toolStripButtonSaveParam";
-            this.toolStripButtonSaveParam.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButtonSaveParam.Text = "Считать данные  параметров";
-            this.toolStripButtonSaveParam.Click += new System.EventHandler(this.toolStripButton2_Click);
+            this.toolStripButtonReadParams.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonReadParams.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonReadParams.Image")));
+            this.toolStripButtonReadParams.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonReadParams.Name = "toolStripButtonReadParams";
+            this.toolStripButtonReadParams.Size = new System.Drawing.Size(23, 22);
+            this.toolStripButtonReadParams.Text = "Считать данные  параметров";
+            this.toolStripButtonReadParams.Click += new System.EventHandler(this.toolStripButtonReadParams_Click);
             // 
             // toolStripSeparator2
             // 
@@ -1021,8 +1021,8 @@ namespace InterFacePoint
         private System.Windows.Forms.ToolStripButton toolStripButtonSaveAtributes;
         private System.Windows.Forms.ToolStripButton toolStripButtonSaveValues;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton toolStripButtonSaveAtribyte;
-        private System.Windows.Forms.ToolStripButton toolStripButtonSaveParam;
+        private System.Windows.Forms.ToolStripButton toolStripButtonReadAtributes;
+        private System.Windows.Forms.ToolStripButton toolStripButtonReadParams;
         private System.Windows.Forms.TabPage tabPageГрафики;
         private global::Point.Controls.GraphicControl graphicControl;
         private System.Windows.Forms.Label labelVersion;

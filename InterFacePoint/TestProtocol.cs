@@ -617,7 +617,7 @@ namespace InterFacePoint
                     device.SetParam(i, dataValues[i].ToBytes());
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButtonReadAtributes_Click(object sender, EventArgs e)
         {
             if (device == null) return;
             int cou = device.CountParams;
@@ -625,7 +625,7 @@ namespace InterFacePoint
                 device.GetAtribute(i);
         }
 
-        private void toolStripButton2_Click(object sender, EventArgs e)
+        private void toolStripButtonReadParams_Click(object sender, EventArgs e)
         {
             if (device == null) return;
             int cou = device.CountParams;

@@ -80,7 +80,7 @@ namespace InterFacePoint.Tests
         [Fact]
         public void ReadAllShowsEveryTypeOfValue()
         {
-            Ui.Click(tp.Control, "toolStripButton2_Click");
+            Ui.Click(tp.Control, "toolStripButtonReadParams_Click");
             Ui.WaitFor(() => tp.Values[20] != null && tp.Values[5] != null && tp.Values[8] != null);
             Assert.StartsWith("{", tp.Values[0].ToString());
             Assert.Equal(2, ((ValueObject[])tp.Values[0].DataValue).Length);
@@ -302,7 +302,7 @@ namespace InterFacePoint.Tests
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
             Ui.WaitIdle(tp.Device);
             Ui.Run(() => { tp.Device.atributes[15].isCanWrite = true; tp.Device.atributes[16].levelPriority = 0; });
-            Ui.Click(tp.Control, "toolStripButton1_Click");
+            Ui.Click(tp.Control, "toolStripButtonReadAtributes_Click");
             Ui.WaitFor(() => !tp.Device.atributes[15].isCanWrite && tp.Device.atributes[16].levelPriority == 2);
             Ui.Run(() => { tp.Params[15].AtrParam.isCanWrite = true; tp.Params[16].AtrParam.levelPriority = 0; });
             Ui.Click(tp.Control, "toolStripButtonSaveAtributes_Click");
