@@ -122,7 +122,7 @@ namespace IVT
             this.toolStripButtonClearArchive = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSaveCsv = new System.Windows.Forms.ToolStripSplitButton();
             this.toolStripMenuItemSaveLastToXML = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemSaveLAstTotxt = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemSaveLastToTxt = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripButtonSetIndexArchiveToZero = new System.Windows.Forms.ToolStripButton();
             this.graphicControlArchive = new Point.Controls.GraphicControl();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
@@ -1143,7 +1143,7 @@ namespace IVT
             this.toolStripButtonSaveCsv.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.toolStripButtonSaveCsv.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItemSaveLastToXML,
-            this.toolStripMenuItemSaveLAstTotxt});
+            this.toolStripMenuItemSaveLastToTxt});
             this.toolStripButtonSaveCsv.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonSaveCsv.Image")));
             this.toolStripButtonSaveCsv.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.toolStripButtonSaveCsv.Name = "toolStripButtonSaveCsv";
@@ -1157,11 +1157,11 @@ namespace IVT
             this.toolStripMenuItemSaveLastToXML.Text = "Экспорт в XML";
             this.toolStripMenuItemSaveLastToXML.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToXML_Click);
             // 
-            // toolStripMenuItemSaveLAstTotxt
+            // toolStripMenuItemSaveLastToTxt
             // 
-            this.toolStripMenuItemSaveLAstTotxt.Name = "toolStripMenuItemSaveLAstTotxt";
-            this.toolStripMenuItemSaveLAstTotxt.Text = "Экспорт графика в текстовый файл";
-            this.toolStripMenuItemSaveLAstTotxt.Click += new System.EventHandler(this.toolStripMenuItemSaveLAstTotxt_Click);
+            this.toolStripMenuItemSaveLastToTxt.Name = "toolStripMenuItemSaveLastToTxt";
+            this.toolStripMenuItemSaveLastToTxt.Text = "Экспорт графика в текстовый файл";
+            this.toolStripMenuItemSaveLastToTxt.Click += new System.EventHandler(this.toolStripMenuItemSaveLastToTxt_Click);
             // 
             // toolStripButtonSetIndexArchiveToZero
             // 
@@ -1231,7 +1231,7 @@ namespace IVT
             this.toolStripSplitButtonRefreshInfoArchive.Size = new System.Drawing.Size(21, 20);
             this.toolStripSplitButtonRefreshInfoArchive.Text = "Обновить сведения об архиве";
             this.toolStripSplitButtonRefreshInfoArchive.ToolTipText = "Обновить сведения об архиве";
-            this.toolStripSplitButtonRefreshInfoArchive.ButtonClick += new System.EventHandler(this.toolStripSplitButton1_ButtonClick);
+            this.toolStripSplitButtonRefreshInfoArchive.ButtonClick += new System.EventHandler(this.toolStripSplitButtonRefreshInfoArchive_ButtonClick);
             // 
             // timerRefreshDataDevice
             // 
@@ -1400,7 +1400,7 @@ namespace IVT
         private System.Windows.Forms.ToolTip toolTipHelp;
         private System.Windows.Forms.ToolStripSplitButton toolStripButtonSaveCsv;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLastToXML;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLAstTotxt;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSaveLastToTxt;
         private System.Windows.Forms.SaveFileDialog saveFileDialogCsv;
         private System.Windows.Forms.DataGridViewTextBoxColumn ВлажностьDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn ТемператураDataGridViewTextBoxColumn;

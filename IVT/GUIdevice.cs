@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using System.Reflection.Emit;
 using MyControls;
 using System.IO.Ports;
 using InterFacePoint;
@@ -238,9 +237,7 @@ namespace IVT
                     ShowParamsOnGrid(nuberParam, new object[] { moistre, temperature });
 
                     //добавление в граффик
-                    double time;
-                    DateTime dt = DateTime.Now;
-                    time = dt.ToOADate();
+                    double time = DateTime.Now.ToOADate();
                     graphicControlViewDataGraphic.AddDataPoint(0, time, new double[] { moistre });
                     graphicControlViewDataGraphic.AddDataPoint(1, time, new double[] { temperature });
 
@@ -376,7 +373,7 @@ namespace IVT
                     if (sizeAllMemory > 0 && sizeAllMemory > sizeFreeMemory - 1)
                         toolStripProgressBarProcentyBusyMemory.Value = (int)
                           (toolStripProgressBarProcentyBusyMemory.Minimum +
-                            ((double)(sizeAllMemory - sizeFreeMemory) / (double)(sizeAllMemory)) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
+                            ((double)(sizeAllMemory - sizeFreeMemory) / sizeAllMemory) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
                     break;
                 //чтение максимального размера памяти трансивера
                 case 12:
@@ -386,7 +383,7 @@ namespace IVT
                     if (sizeAllMemory > 0 && sizeAllMemory > (sizeFreeMemory - 1))
                         toolStripProgressBarProcentyBusyMemory.Value = (int)
                           (toolStripProgressBarProcentyBusyMemory.Minimum +
-                            ((double)(sizeAllMemory - sizeFreeMemory) / (double)(sizeAllMemory)) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
+                            ((double)(sizeAllMemory - sizeFreeMemory) / sizeAllMemory) * (toolStripProgressBarProcentyBusyMemory.Maximum - toolStripProgressBarProcentyBusyMemory.Minimum));
                     break;
                 //архив частично считан
                 case 13:
@@ -470,16 +467,16 @@ namespace IVT
 
         /// <summary>
         /// Returns the position of the lowest set bit, for example 0x06 gives 1, and returns -1 for
-        /// zero. The throw is reached only when p is non-zero but every set bit is above bit 7,
+        /// zero. The throw is reached only when bits is non-zero but every set bit is above bit 7,
         /// which a byte argument never produces.
         /// </summary>
-        private int BitPos(uint p)
+        private int BitPos(uint bits)
         {
-            if (p == 0)
+            if (bits == 0)
                 return -1;
             for (int i = 0; i < 8; i++)
             {
-                if ((p >> i & 1) > 0) return i;
+                if ((bits >> i & 1) > 0) return i;
             }
             throw new Exception("Такая ситуация невозможна, это ошибка уровня компилятора или железа");
         }
@@ -490,7 +487,7 @@ namespace IVT
             string tmp = String.Format(dataParams[nuberParam].format, data);
 
             //Занести данные в кэш для быстрого доступок данным
-            cacheData[(nuberParam)] = data;
+            cacheData[nuberParam] = data;
 
             if (nuberParam < dataParams.Length)
             {
@@ -677,11 +674,11 @@ namespace IVT
         {
             if (device == null) return;
             //выставляем на устройство сетевой адрес
-            int resetDevice = (int)numericUpDownNetAddr.Value;
+            int netAddr = (int)numericUpDownNetAddr.Value;
             //выставить на устройство новый сетевой идентификатор
 
-            byte[] newNetAddr = new byte[] {  (byte)(resetDevice&0xff),
-                                              (byte)((resetDevice>>8)&0xff)};
+            byte[] newNetAddr = new byte[] {  (byte)(netAddr&0xff),
+                                              (byte)((netAddr>>8)&0xff)};
             device.SetParam(20, newNetAddr);
 
             //приостановить дальнейшее выполнение комманд
@@ -695,11 +692,11 @@ namespace IVT
             device.Close();
             device = null;
             //обновление сетевого идентификатора
-            options.ID = (int)resetDevice;
+            options.ID = netAddr;
             device = new CommandDevice(options.ID, options.Port, options.Rate);
             device.GettedParam += device_GettedParam;
 
-            device.SetNetID(resetDevice);
+            device.SetNetID(netAddr);
         }
 
         //устанваливается в зависимости о того вклюлчена ли опция сохранения или нет
@@ -991,26 +988,26 @@ namespace IVT
         }
 
         //вкл\выкл чтения архива
-        private void readStartStopArchive(int p)
+        private void readStartStopArchive(int numberParam)
         {
-            ReadingData = p;
+            ReadingData = numberParam;
             if (device == null)
                 throw new ObjectDisposedException("Нет устройства с которого надо считать архивные денные.");
 
-            // The timers are created on first use and kept. The 15 s one (timer_Tick) gives up on
-            // a silent device, and the 5 s one (timerTimeoutGettingData_Tick) re-sends the
-            // request.
+            // The timers are created on first use and kept. The 15 s one
+            // (timerTimeoutGettingData_Tick) gives up on a silent device, and the 5 s one
+            // (timerTimeoutGettingDataForRestart_Tick) re-sends the request.
             if (timerTimeoutGettingData == null)
             {
                 timerTimeoutGettingData = new System.Windows.Forms.Timer();
                 timerTimeoutGettingData.Interval = 15 * 1000;
-                timerTimeoutGettingData.Tick += timer_Tick;
+                timerTimeoutGettingData.Tick += timerTimeoutGettingData_Tick;
             }
             if (timerTimeoutGettingDataForRestart == null)
             {
                 timerTimeoutGettingDataForRestart = new System.Windows.Forms.Timer();
                 timerTimeoutGettingDataForRestart.Interval = 5 * 1000;
-                timerTimeoutGettingDataForRestart.Tick += timerTimeoutGettingData_Tick;
+                timerTimeoutGettingDataForRestart.Tick += timerTimeoutGettingDataForRestart_Tick;
             }
             // This is a toggle. Calling it while reading stops the download, releases the
             // exclusive port and restores the download icon.
@@ -1033,7 +1030,7 @@ namespace IVT
             
         }
 
-        private void timerTimeoutGettingData_Tick(object sender, EventArgs e)
+        private void timerTimeoutGettingDataForRestart_Tick(object sender, EventArgs e)
         {
             if (timerTimeoutGettingData.Enabled)
             {
@@ -1047,7 +1044,7 @@ namespace IVT
         }
 
         //если таймаут на чтение вышел
-        private void timer_Tick(object sender, EventArgs e)
+        private void timerTimeoutGettingData_Tick(object sender, EventArgs e)
         {
             // Reading is stopped before the modal box so that the timers do not keep ticking and
             // stacking further boxes while it is open.
@@ -1088,15 +1085,15 @@ namespace IVT
         }
 
         //экспорт данных архива в текстовый файл
-        private void toolStripMenuItemSaveLAstTotxt_Click(object sender, EventArgs e)
+        private void toolStripMenuItemSaveLastToTxt_Click(object sender, EventArgs e)
         {
             graphicControlArchive.SaveData();
         }
 
         //записать в файл параметра и его значение
-        private void writeToFileTextParametr(FileStream file, string p, object p_3)
+        private void writeToFileTextParametr(FileStream file, string name, object value)
         {
-            byte[] str = Encoding.UTF8.GetBytes(p + ' ' + Convert.ToString(p_3) + '\n');
+            byte[] str = Encoding.UTF8.GetBytes(name + ' ' + Convert.ToString(value) + '\n');
             file.Write(str, 0, str.Length);
         }
 
@@ -1158,33 +1155,33 @@ namespace IVT
                         return;
 
                     //взять данные от окна такого
-                    double settedRH;
-                    double settedT;
+                    double settedFirst;
+                    double settedSecond;
 
                     //правильно установить параметры в окно
                     //если пользователь работает с максимальной или минимальной влажностью
                     if (currentParam >= 0 && currentParam < 3)
                     {
-                        settedRH = formChangeTandRH.settedRH;
-                        settedT = formChangeTandRH.settedT;
+                        settedFirst = formChangeTandRH.settedRH;
+                        settedSecond = formChangeTandRH.settedT;
                     }
                     else
                     {
-                        settedT = formChangeTandRH.settedRH;
-                        settedRH = formChangeTandRH.settedT;
+                        settedSecond = formChangeTandRH.settedRH;
+                        settedFirst = formChangeTandRH.settedT;
                     }
 
                     //закодировать их
-                    byte[] stettedTemperature = ValueObject.ConvertFromMFLO(settedRH, 3);
-                    byte[] settedHumidity = ValueObject.ConvertFromMFLO(settedT, 3);
+                    byte[] settedFirstBytes = ValueObject.ConvertFromMFLO(settedFirst, 3);
+                    byte[] settedSecondBytes = ValueObject.ConvertFromMFLO(settedSecond, 3);
 
                     //переслать на устройство
-                    byte[] tmpResult = new byte[stettedTemperature.Length + settedHumidity.Length];
+                    byte[] tmpResult = new byte[settedFirstBytes.Length + settedSecondBytes.Length];
 
                     //копирование элементов
-                    Array.Copy(stettedTemperature, tmpResult, stettedTemperature.Length);
-                    Array.Copy(settedHumidity, 0, tmpResult,
-                        stettedTemperature.Length, settedHumidity.Length);
+                    Array.Copy(settedFirstBytes, tmpResult, settedFirstBytes.Length);
+                    Array.Copy(settedSecondBytes, 0, tmpResult,
+                        settedFirstBytes.Length, settedSecondBytes.Length);
 
                     device.SetParam(currentParam, tmpResult);
 
@@ -1215,7 +1212,7 @@ namespace IVT
             }
         }
 
-        private void toolStripSplitButton1_ButtonClick(object sender, EventArgs e)
+        private void toolStripSplitButtonRefreshInfoArchive_ButtonClick(object sender, EventArgs e)
         {
             if (device == null) return;
             // Asks for free memory, total memory and the archive flags. Their replies fill the
@@ -1263,7 +1260,7 @@ namespace IVT
             textBoxTimeOn.Enabled = comboBoxModeDisplay.SelectedIndex == 2;
         }
 
-        private void toolStripButtonsAVElAST_Click(object sender, EventArgs e)
+        private void toolStripButtonSaveLast_Click(object sender, EventArgs e)
         {
             graphicControlArchive.SaveData();
         }

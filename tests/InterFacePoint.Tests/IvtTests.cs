@@ -97,7 +97,7 @@ namespace InterFacePoint.Tests
             Ui.SaveAs(csv);
             Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLastToXML").PerformClick());
             Ui.SaveAs(xml);
-            Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLAstTotxt").PerformClick());
+            Ui.Post(page, () => Ui.Field<ToolStripMenuItem>(page, "toolStripMenuItemSaveLastToTxt").PerformClick());
             Ui.SaveAs(txt);
             Ui.WaitFor(() => File.Exists(csv) && File.Exists(xml) && File.Exists(txt));
             DataSetArchiveData read = new DataSetArchiveData();
@@ -112,7 +112,7 @@ namespace InterFacePoint.Tests
             Assert.Matches(@"^\d+,\d$", first[1]);
 
             // Memory and overflow status.
-            Ui.Click(page, "toolStripSplitButton1_ButtonClick");
+            Ui.Click(page, "toolStripSplitButtonRefreshInfoArchive_ButtonClick");
             Ui.WaitFor(() => Ui.Field<ToolStripStatusLabel>(page, "toolStripStatusLabelOverflow").Text == "Небыло переполнения памяти."
                 && System.Text.RegularExpressions.Regex.IsMatch(Ui.Field<ToolStripStatusLabel>(page, "toolStripStatusLabelCounMemory").Text, @"^[1-9]\d*/[1-9]\d*$"));
 
